@@ -1,6 +1,5 @@
 using System;
 using CylaTo.Utils;
-using CylaTo.Library;
 
 namespace CylaTo.Data
 {

@@ -1,0 +1,8 @@
+namespace CylaTo.Utils
+{
+    public enum DisplayMode
+    {
+        Hex = 0,
+        Decimal
+    }
+}
