@@ -5,11 +5,12 @@ cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build tests/CylaTo.Tests.csproj -nologo -v q
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+log=$(mktemp)
 set +e
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/CylaTo.Tests.dll -parallel none | tee /tmp/cylato-tests.log
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/CylaTo.Tests.dll -parallel none | tee "$log"
 rc=${PIPESTATUS[0]}
 set -e
-summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' /tmp/cylato-tests.log | tail -n 1)
+summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' "$log" | tail -n 1)
 total=$(echo "$summary" | sed -E 's/Total: ([0-9]+).*/\1/')
 failed=$(echo "$summary" | sed -E 's/.*Errors: ([0-9]+), Failed: ([0-9]+)/\1 \2/' | awk '{print $1 + $2}')
 [ -n "$total" ] || { echo "no test ran"; exit 1; }
