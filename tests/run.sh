@@ -4,10 +4,12 @@ set -eo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build tests/CylaTo.Tests.csproj -nologo -v q
+# The modem-line shim lets SerialPort open the stand-in radio's pseudo-terminal (stubs/radio).
+gcc -shared -fPIC -o tests/bin/libmodemlines.so stubs/radio/modemlines.c -ldl
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 log=$(mktemp)
 set +e
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/CylaTo.Tests.dll -parallel none | tee "$log"
+xvfb-run -a env LD_PRELOAD="$PWD/tests/bin/libmodemlines.so" mono "$runner" tests/bin/Debug/net48/CylaTo.Tests.dll -parallel none | tee "$log"
 rc=${PIPESTATUS[0]}
 set -e
 summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' "$log" | tail -n 1)
