@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CylaTo.UI;
+using CylaTo.Utils;
 using Xunit;
 
 namespace CylaTo.Tests
@@ -121,6 +122,38 @@ namespace CylaTo.Tests
                 Assert.Contains("<DataSet Name=\"DataSet_TuneTable\">", rdlc.ReadToEnd());
             }
             report.Close();
+        }
+
+        [Fact]
+        public void MapShowsTheBytesInHexAndDecimalAndAnEditReachesTheImage()
+        {
+            ZalreMex.Instance.Data[0x123] = 0xAB;
+            FormEEPROM map = new FormEEPROM();
+            map.Show();
+            DataGridView grid = Find<DataGridView>(map, "dataGridViewMap");
+            DataGridViewCell cell = grid.Rows[0x12].Cells[1 + 3];
+            Assert.Equal("0120", grid.Rows[0x12].Cells[0].Value);
+            Assert.Equal("AB", cell.Value);
+
+            map.DisplayMode = DisplayMode.Decimal;
+            map.RefreshList();
+            Assert.Equal("00288", grid.Rows[0x12].Cells[0].Value);
+            Assert.Equal("171", cell.Value);
+
+            grid.CurrentCell = cell;
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "200";
+            grid.EndEdit();
+            Assert.Equal(200, ZalreMex.Instance.Data[0x123]);
+
+            // A text that is no byte in the mode is refused with a message; the byte stays.
+            map.DisplayMode = DisplayMode.Hex;
+            map.RefreshList();
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "1G";
+            Assert.True(WhileDialog(() => grid.EndEdit(), dialog => dialog.Close()));
+            Assert.Equal(200, ZalreMex.Instance.Data[0x123]);
+            map.Close();
         }
     }
 }
