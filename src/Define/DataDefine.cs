@@ -105,8 +105,8 @@ namespace CylaTo
         public const int SYSTEM_OPTION = 0x00CC;    // 4 bytes
         public const int MENU_OPTION = 0x00D0;      // 5 bytes, one bit a menu item
         public const int SELCALL_OPTIONS = 0x00D8;  // 5 x 4 bytes
-        public const int SELCALL_STATUS_PREFIX = 0x00EC;  // 4 bytes
-        public const int SELCALL_STATUS_CALLS = 0x00F0;   // 16 bytes
+        public const int SELCALL_STATUS_PREFIX = 0x00EC;  // 1 byte (3 spare)
+        public const int SELCALL_STATUS_CALLS = 0x00F0;   // 16 x 1
         /// <summary>The first channel shown by the grid (a channel number, not an address).</summary>
         public const int START_CH = 1;
         #endregion
