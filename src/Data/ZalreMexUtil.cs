@@ -167,8 +167,6 @@ namespace CylaTo.Data
             string strVal = string.Empty;
             for (int i = 0; i < Convert.ToInt32((zalreMex[targetAddress + 5] >> 4) & 0x0F); i++)
             {
-                // At index 10 no nibble is read and the previous value is written again.
-                if (i != 10)
                 {
                     if ((i % 2) == 1)
                         val = ((zalreMex[targetAddress + i / 2] >> 4) & 0x0F);
