@@ -36,7 +36,7 @@ namespace CylaTo.Data
         {
             Enabled = false;
             TxLimitTime = 60;
-            PenaltyTime = 0;
+            PenaltyTime = 1;    // the Radio Options field starts at 1
         }
     }
 }

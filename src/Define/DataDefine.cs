@@ -99,7 +99,7 @@ namespace CylaTo
         public const int TOT = 0x0090;              // 3 bytes
         public const int MANDOWN = 0x0094;          // 5 bytes
         public const int GROUP = 0x00A0;            // 21 bytes: enable, 10 max, 10 start
-        public const int HOTKEYS = 0x00B8;          // 8 bytes
+        public const int HOTKEYS = 0x00B6;          // 9 bytes, one a key
         public const int SCAN = 0x00C0;             // 8 bytes
         public const int BCLO = 0x00C8;             // 4 bytes
         public const int SYSTEM_OPTION = 0x00CC;    // 4 bytes
