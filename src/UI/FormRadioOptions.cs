@@ -6,6 +6,135 @@ namespace CylaTo.UI
 {
     public partial class FormRadioOptions : Form
     {
+        public FormRadioOptions()
+        {
+            InitializeComponent();
+        }
+
+        #region Form
+
+        /// <summary>
+        /// Every tab fills its lists first and then shows the values in the image.
+        /// </summary>
+        private void FormRadioOptions_Load(object sender, EventArgs e)
+        {
+            Init_PSC(); Load_PSC();
+            Init_Emergency(); Load_Emergency();
+            Init_Squelch(); Load_Squelch();
+            Init_ManDown(); Load_ManDown();
+            Init_Hotkeys(); Load_Hotkeys();
+            Init_Group(); Load_Group();
+            Init_Miscellaneous(); Load_Miscellaneous();
+            Init_Password(); Load_Password();
+            Init_LoneWorker(); Load_LoneWorker();
+            Init_FixChannel(); Load_FixChannel();
+            Init_Shunting(); Load_Shunting();
+            Init_StartANI(); Load_StartANI();
+            Init_Scan(); Load_Scan();
+            Init_Priority(); Load_Priority();
+            Init_BCLO(); Load_BCLO();
+            Init_DTMF(); Load_DTMF();
+            Init_VOX(); Load_VOX();
+            Init_TOT(); Load_TOT();
+            Init_Earphone(); Load_Earphone();
+        }
+
+        /// <summary>
+        /// Writes every tab into the image.
+        /// </summary>
+        private void SaveAll()
+        {
+            Save_PSC();
+            Save_Emergency();
+            Save_Squelch();
+            Save_ManDown();
+            Save_Hotkeys();
+            Save_Group();
+            Save_Miscellaneous();
+            Save_Password();
+            Save_LoneWorker();
+            Save_FixChannel();
+            Save_Shunting();
+            Save_StartANI();
+            Save_Scan();
+            Save_Priority();
+            Save_BCLO();
+            Save_DTMF();
+            Save_VOX();
+            Save_TOT();
+            Save_Earphone();
+        }
+
+        /// <summary>
+        /// Escape closes the form without saving, as Cancel does.
+        /// </summary>
+        private void FormRadioOptions_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
+        }
+
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+            SaveAll();
+            this.Close();
+        }
+
+        /// <summary>
+        /// Closes without saving, so the image keeps its values.
+        /// </summary>
+        private void buttonCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Saves and keeps the form open.
+        /// </summary>
+        private void buttonApply_Click(object sender, EventArgs e)
+        {
+            SaveAll();
+        }
+
+        /// <summary>
+        /// Fills a list with "Off" (stored 0) and the numbers of the enabled channels, as
+        /// Init_StartANI does for its send channel.
+        /// </summary>
+        private void AddChannelItems(ComboBox comboBox, string first)
+        {
+            int i = 1;
+
+            comboBox.Items.Clear();
+            if (first != null)
+                comboBox.Items.Add(first);
+            foreach (Channel channel in ZalreMex.Instance.Channels.Channel)
+            {
+                if (channel.Enabled)
+                    comboBox.Items.Add(i.ToString());
+                i++;
+            }
+        }
+
+        /// <summary>
+        /// Selects a stored channel number in a list that AddChannelItems filled with "Off" first;
+        /// 0 or a number not in the list (a disabled channel) selects "Off".
+        /// </summary>
+        private void SelectChannel(ComboBox comboBox, int channel)
+        {
+            comboBox.SelectedIndex = Math.Max(0, comboBox.Items.IndexOf(channel.ToString()));
+        }
+
+        private int SelectedChannel(ComboBox comboBox)
+        {
+            if (comboBox.SelectedIndex <= 0)
+                return 0;
+            return Convert.ToInt32(comboBox.Text);
+        }
+
+        #endregion
+
         #region DTMF & VOX
 
         /// <summary>
@@ -27,6 +156,54 @@ namespace CylaTo.UI
                 e.Handled = false;
             if (e.KeyChar == '#' || e.KeyChar == '*')
                 e.Handled = false;
+        }
+
+        private void Init_DTMF()
+        {
+            int i;
+
+            // Order follows OptionDTMF.ANIType: 0 Remote, 1 Local, 2 All.
+            cbDTMFAniType.Items.Add("Remote");
+            cbDTMFAniType.Items.Add("Local");
+            cbDTMFAniType.Items.Add("All");
+
+            // Stored as the index, which is also the shown number.
+            for (i = 0; i <= 15; i++)
+            {
+                cbLeadInDelay.Items.Add(String.Format("{0:D}", i));
+                cbDTMFGenerationPeriod.Items.Add(String.Format("{0:D}", i));
+                cbDTMFPausePeriod.Items.Add(String.Format("{0:D}", i));
+                cbDTMFAutoResetTime.Items.Add(String.Format("{0:D}", i));
+            }
+        }
+
+        private void Load_DTMF()
+        {
+            try
+            {
+                ckbDTMFEnabled.Checked = ZalreMex.Instance.DTMF.Enabled;
+                textBoxDTMFCode.Text = ZalreMex.Instance.DTMF.DTMFCode;
+                cbDTMFAniType.SelectedIndex = ZalreMex.Instance.DTMF.ANIType;
+                cbLeadInDelay.SelectedIndex = ZalreMex.Instance.DTMF.ReadInDelay;
+                cbDTMFGenerationPeriod.SelectedIndex = ZalreMex.Instance.DTMF.GenerationPeriod;
+                cbDTMFPausePeriod.SelectedIndex = ZalreMex.Instance.DTMF.PausePeriod;
+                cbDTMFAutoResetTime.SelectedIndex = ZalreMex.Instance.DTMF.AutoResetTime;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void Save_DTMF()
+        {
+            ZalreMex.Instance.DTMF.Enabled = ckbDTMFEnabled.Checked;
+            ZalreMex.Instance.DTMF.DTMFCode = textBoxDTMFCode.Text;
+            ZalreMex.Instance.DTMF.ANIType = cbDTMFAniType.SelectedIndex;
+            ZalreMex.Instance.DTMF.ReadInDelay = cbLeadInDelay.SelectedIndex;
+            ZalreMex.Instance.DTMF.GenerationPeriod = cbDTMFGenerationPeriod.SelectedIndex;
+            ZalreMex.Instance.DTMF.PausePeriod = cbDTMFPausePeriod.SelectedIndex;
+            ZalreMex.Instance.DTMF.AutoResetTime = cbDTMFAutoResetTime.SelectedIndex;
         }
 
         private void Init_VOX()
@@ -528,6 +705,16 @@ namespace CylaTo.UI
             }
         }
 
+        /// <summary>
+        /// The signal option table belongs to selcall, so it is offered for Selcall (index 0)
+        /// only.
+        /// </summary>
+        private void cbStartANIEncodeType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            labelStartANISignalOption.Enabled = (cbStartANIEncodeType.SelectedIndex == 0);
+            cbStartANISignalOption.Enabled = (cbStartANIEncodeType.SelectedIndex == 0);
+        }
+
         private void tbANICode_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
@@ -797,6 +984,34 @@ namespace CylaTo.UI
                 MessageBox.Show(ex.Message.ToString());
             }
         }
+        /// <summary>
+        /// Group 10 is never chosen: it takes what the other nine leave.
+        /// </summary>
+        private void ckbGroupEnabled_CheckedChanged(object sender, EventArgs e)
+        {
+            cbGroup1.Enabled = ckbGroupEnabled.Checked;
+            cbGroup2.Enabled = ckbGroupEnabled.Checked;
+            cbGroup3.Enabled = ckbGroupEnabled.Checked;
+            cbGroup4.Enabled = ckbGroupEnabled.Checked;
+            cbGroup5.Enabled = ckbGroupEnabled.Checked;
+            cbGroup6.Enabled = ckbGroupEnabled.Checked;
+            cbGroup7.Enabled = ckbGroupEnabled.Checked;
+            cbGroup8.Enabled = ckbGroupEnabled.Checked;
+            cbGroup9.Enabled = ckbGroupEnabled.Checked;
+        }
+
+        /// <summary>
+        /// Shared by all ten group lists. Rebuilding the lists changes their selection too, so
+        /// the handler does nothing while _isGroupValueChanged is set.
+        /// </summary>
+        private void cbGroup1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (_isGroupValueChanged)
+                return;
+
+            GroupComboBox_MaxValueRefresh();
+        }
+
         #region - Channel -
         private void GroupComboBox_MaxValue()
         {
@@ -842,7 +1057,492 @@ namespace CylaTo.UI
 
             return Convert.ToInt32(text);
         }
+
+        private bool _isGroupValueChanged = false;
+
+        /// <summary>
+        /// Fills a group list with the counts 0..maxValue, so an item's index is its count, and
+        /// keeps the count chosen before when it is still in the list; otherwise nothing is
+        /// selected.
+        /// </summary>
+        private void GroupInitItemValue(ComboBox comboBox, int maxValue)
+        {
+            string text = comboBox.Text;
+
+            comboBox.Items.Clear();
+            for (int i = 0; i <= maxValue; i++)
+                comboBox.Items.Add(i.ToString());
+
+            comboBox.SelectedIndex = comboBox.Items.IndexOf(text);
+        }
+
+        /// <summary>
+        /// The channels of the model that groups 1 to 9 leave over: the count of group 10.
+        /// </summary>
+        private int GroupCheckBoxRemainValue()
+        {
+            return ZalreMex.Instance.MaxCH
+                - ConvertTextToInt(cbGroup1.Text) - ConvertTextToInt(cbGroup2.Text)
+                - ConvertTextToInt(cbGroup3.Text) - ConvertTextToInt(cbGroup4.Text)
+                - ConvertTextToInt(cbGroup5.Text) - ConvertTextToInt(cbGroup6.Text)
+                - ConvertTextToInt(cbGroup7.Text) - ConvertTextToInt(cbGroup8.Text)
+                - ConvertTextToInt(cbGroup9.Text);
+        }
         #endregion
+
+        #endregion
+
+        #region PSC
+
+        private void Init_PSC()
+        {
+            int i;
+
+            // Stored as the index, which is also the shown number.
+            for (i = 0; i <= 15; i++)
+            {
+                cbPowerSaveActiveTime.Items.Add(String.Format("{0:D}", i));
+                cbPowerOnPeriod.Items.Add(String.Format("{0:D}", i));
+                cbPowerOffPeriod.Items.Add(String.Format("{0:D}", i));
+                cbHighPowerOffPeriod.Items.Add(String.Format("{0:D}", i));
+            }
+        }
+
+        private void Load_PSC()
+        {
+            try
+            {
+                checkBoxPowerSaveControlEnabled.Checked = ZalreMex.Instance.PSC.Enabled;
+                cbPowerSaveActiveTime.SelectedIndex = ZalreMex.Instance.PSC.PowerSaveActiveTime;
+                cbPowerOnPeriod.SelectedIndex = ZalreMex.Instance.PSC.PowerOnPeriod;
+                cbPowerOffPeriod.SelectedIndex = ZalreMex.Instance.PSC.PowerOffPeriod;
+                cbHighPowerOffPeriod.SelectedIndex = ZalreMex.Instance.PSC.HighPowerOffPeriod;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void Save_PSC()
+        {
+            ZalreMex.Instance.PSC.Enabled = checkBoxPowerSaveControlEnabled.Checked;
+            ZalreMex.Instance.PSC.PowerSaveActiveTime = cbPowerSaveActiveTime.SelectedIndex;
+            ZalreMex.Instance.PSC.PowerOnPeriod = cbPowerOnPeriod.SelectedIndex;
+            ZalreMex.Instance.PSC.PowerOffPeriod = cbPowerOffPeriod.SelectedIndex;
+            ZalreMex.Instance.PSC.HighPowerOffPeriod = cbHighPowerOffPeriod.SelectedIndex;
+        }
+
+        #endregion
+
+        #region Squelch
+
+        private void Init_Squelch()
+        {
+            for (int i = 0; i <= 9; i++)
+                comboBoxSquelchLevel.Items.Add(String.Format("{0:D}", i));
+        }
+
+        private void Load_Squelch()
+        {
+            try
+            {
+                checkBoxAutoSquelchEnabled.Checked = ZalreMex.Instance.Squelch.AutoSquelchEnabled;
+                comboBoxSquelchLevel.SelectedIndex = ZalreMex.Instance.Squelch.SquelchLevel;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void Save_Squelch()
+        {
+            ZalreMex.Instance.Squelch.AutoSquelchEnabled = checkBoxAutoSquelchEnabled.Checked;
+            ZalreMex.Instance.Squelch.SquelchLevel = comboBoxSquelchLevel.SelectedIndex;
+        }
+
+        #endregion
+
+        #region Hotkeys
+
+        /// <summary>
+        /// The list index is what OptionHotkeys stores for a key.
+        /// </summary>
+        private readonly string[] _hotkeyFunctions = {
+            "None", "Monitor", "Scan", "Scan Add/Delete", "Squelch Off", "Power High/Low",
+            "Talk Around", "Scramble", "VOX", "Key Lock", "Emergency", "Lone Worker", "Call",
+            "Backlight" };
+
+        private void Init_Hotkeys()
+        {
+            comboBoxKey1.Items.AddRange(_hotkeyFunctions);
+            comboBoxKey2.Items.AddRange(_hotkeyFunctions);
+            comboBoxKey3.Items.AddRange(_hotkeyFunctions);
+            comboBoxKey4.Items.AddRange(_hotkeyFunctions);
+            comboBoxKey5.Items.AddRange(_hotkeyFunctions);
+            comboBoxKey6.Items.AddRange(_hotkeyFunctions);
+            comboBoxKey7.Items.AddRange(_hotkeyFunctions);
+            comboBoxKey8.Items.AddRange(_hotkeyFunctions);
+            comboBoxKey9.Items.AddRange(_hotkeyFunctions);
+        }
+
+        private void Load_Hotkeys()
+        {
+            try
+            {
+                comboBoxKey1.SelectedIndex = ZalreMex.Instance.Hotkeys.Key1;
+                comboBoxKey2.SelectedIndex = ZalreMex.Instance.Hotkeys.Key2;
+                comboBoxKey3.SelectedIndex = ZalreMex.Instance.Hotkeys.Key3;
+                comboBoxKey4.SelectedIndex = ZalreMex.Instance.Hotkeys.Key4;
+                comboBoxKey5.SelectedIndex = ZalreMex.Instance.Hotkeys.Key5;
+                comboBoxKey6.SelectedIndex = ZalreMex.Instance.Hotkeys.Key6;
+                comboBoxKey7.SelectedIndex = ZalreMex.Instance.Hotkeys.Key7;
+                comboBoxKey8.SelectedIndex = ZalreMex.Instance.Hotkeys.Key8;
+                comboBoxKey9.SelectedIndex = ZalreMex.Instance.Hotkeys.Key9;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void Save_Hotkeys()
+        {
+            ZalreMex.Instance.Hotkeys.Key1 = comboBoxKey1.SelectedIndex;
+            ZalreMex.Instance.Hotkeys.Key2 = comboBoxKey2.SelectedIndex;
+            ZalreMex.Instance.Hotkeys.Key3 = comboBoxKey3.SelectedIndex;
+            ZalreMex.Instance.Hotkeys.Key4 = comboBoxKey4.SelectedIndex;
+            ZalreMex.Instance.Hotkeys.Key5 = comboBoxKey5.SelectedIndex;
+            ZalreMex.Instance.Hotkeys.Key6 = comboBoxKey6.SelectedIndex;
+            ZalreMex.Instance.Hotkeys.Key7 = comboBoxKey7.SelectedIndex;
+            ZalreMex.Instance.Hotkeys.Key8 = comboBoxKey8.SelectedIndex;
+            ZalreMex.Instance.Hotkeys.Key9 = comboBoxKey9.SelectedIndex;
+        }
+
+        #endregion
+
+        #region Miscellaneous
+
+        private void Init_Miscellaneous()
+        {
+            // Channel numbers only: the check box beside the list turns the power-up channel off.
+            AddChannelItems(comboBoxMiscPowerUpChannel, null);
+        }
+
+        private void Load_Miscellaneous()
+        {
+            OptionMiscellaneous misc = ZalreMex.Instance.Miscellaneous;
+
+            try
+            {
+                checkBoxMiscLowBattLCDIcon.Checked = misc.LowBattLcdIcon;
+                checkBoxMiscLowBattLamp.Checked = misc.LowBattLcdLamp;
+                checkBoxMiscLowBattBeep.Checked = misc.LowBattAlert;
+                checkBoxMiscAlertOn.Checked = misc.AlertOn;
+                checkBoxMiscScramble.Checked = misc.Scramble;
+                checkBoxMiscPerCHScramble.Checked = misc.PerChScramble;
+                checkBoxToneMonitor.Checked = misc.ToneMonitor;
+                checkBoxMiscPerCHMonitor.Checked = misc.PerChMonitor;
+                checkBoxMiscLEDLocation.Checked = misc.LedLocation;
+                checkBoxMiscEarphonePTT.Checked = misc.EarphonePTT;
+                checkBoxMiscToneFrequencyDisplay.Checked = misc.ToneFrequencyDisplay;
+                checkBoxMiscChannelToneDisplay.Checked = misc.ChannelAndToneDisplay;
+                checkBoxMiscTxPowerLowMidHigh.Checked = misc.TxPowerLowMidHigh;
+                checkBoxMiscChannelStartZero.Checked = misc.ChannelStartZero;
+                checkBoxMiscMissedCallTimeSave.Checked = misc.MissedCallTimeSaveEnabled;
+                checkBoxMiscMiscallStatusCallSend.Checked = misc.MiscallStatusCallSend;
+                checkBoxMiscCtcssTurnOff.Checked = misc.CtcssTurnOff;
+                TurnOff100Hz.Checked = misc.TurnOff100Hz;
+                cbWhisper.Checked = misc.Whisper;
+                cbRoger.Checked = misc.Roger;
+                ckbFastBooting.Checked = misc.FastBooting;
+                ckbSpkExtMode.Checked = misc.SpkExtMode;
+                ckbTeamSecretKey.Checked = misc.TeamSecretKey;
+                textBoxMiscChannelPrefix.Text = misc.ChannelPrefix;
+                textBoxMiscRadioOnMessage.Text = misc.RadioOnMessage;
+                checkBoxPowerUpChannel.Checked = misc.PowerUpChannelEnabled;
+                // A number not in the list (0, or a disabled channel) leaves nothing selected.
+                comboBoxMiscPowerUpChannel.SelectedIndex = comboBoxMiscPowerUpChannel.Items.IndexOf(misc.PowerUpChannelNumber.ToString());
+                comboBoxMiscLCDContrast.SelectedIndex = misc.LcdContrast;
+                comboBoxMiscMissedCallSaveTime.SelectedIndex = misc.MissedCallSaveTime;
+                comboBoxMiscLanguage.SelectedIndex = misc.Language;
+
+                // Called directly, as CheckedChanged fires only when the value changes.
+                checkBoxPowerUpChannel_CheckedChanged(this, null);
+                checkBoxMiscPerCHMonitor_CheckedChanged(this, null);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void Save_Miscellaneous()
+        {
+            OptionMiscellaneous misc = ZalreMex.Instance.Miscellaneous;
+
+            misc.LowBattLcdIcon = checkBoxMiscLowBattLCDIcon.Checked;
+            misc.LowBattLcdLamp = checkBoxMiscLowBattLamp.Checked;
+            misc.LowBattAlert = checkBoxMiscLowBattBeep.Checked;
+            misc.AlertOn = checkBoxMiscAlertOn.Checked;
+            misc.Scramble = checkBoxMiscScramble.Checked;
+            misc.PerChScramble = checkBoxMiscPerCHScramble.Checked;
+            misc.ToneMonitor = checkBoxToneMonitor.Checked;
+            misc.PerChMonitor = checkBoxMiscPerCHMonitor.Checked;
+            misc.LedLocation = checkBoxMiscLEDLocation.Checked;
+            misc.EarphonePTT = checkBoxMiscEarphonePTT.Checked;
+            misc.ToneFrequencyDisplay = checkBoxMiscToneFrequencyDisplay.Checked;
+            misc.ChannelAndToneDisplay = checkBoxMiscChannelToneDisplay.Checked;
+            misc.TxPowerLowMidHigh = checkBoxMiscTxPowerLowMidHigh.Checked;
+            misc.ChannelStartZero = checkBoxMiscChannelStartZero.Checked;
+            misc.MissedCallTimeSaveEnabled = checkBoxMiscMissedCallTimeSave.Checked;
+            misc.MiscallStatusCallSend = checkBoxMiscMiscallStatusCallSend.Checked;
+            misc.CtcssTurnOff = checkBoxMiscCtcssTurnOff.Checked;
+            misc.TurnOff100Hz = TurnOff100Hz.Checked;
+            misc.Whisper = cbWhisper.Checked;
+            misc.Roger = cbRoger.Checked;
+            misc.FastBooting = ckbFastBooting.Checked;
+            misc.SpkExtMode = ckbSpkExtMode.Checked;
+            misc.TeamSecretKey = ckbTeamSecretKey.Checked;
+            misc.ChannelPrefix = textBoxMiscChannelPrefix.Text;
+            misc.RadioOnMessage = textBoxMiscRadioOnMessage.Text;
+            misc.PowerUpChannelEnabled = checkBoxPowerUpChannel.Checked;
+            // No selection stores 0.
+            misc.PowerUpChannelNumber = ConvertTextToInt(comboBoxMiscPowerUpChannel.Text);
+            misc.LcdContrast = comboBoxMiscLCDContrast.SelectedIndex;
+            misc.MissedCallSaveTime = comboBoxMiscMissedCallSaveTime.SelectedIndex;
+            misc.Language = comboBoxMiscLanguage.SelectedIndex;
+        }
+
+        private void checkBoxPowerUpChannel_CheckedChanged(object sender, EventArgs e)
+        {
+            comboBoxMiscPowerUpChannel.Enabled = checkBoxPowerUpChannel.Checked;
+        }
+
+        /// <summary>
+        /// With the monitor set per channel, the tone monitor of all channels does not apply.
+        /// </summary>
+        private void checkBoxMiscPerCHMonitor_CheckedChanged(object sender, EventArgs e)
+        {
+            checkBoxToneMonitor.Enabled = !checkBoxMiscPerCHMonitor.Checked;
+        }
+
+        #endregion
+
+        #region Fix Channel
+
+        private void Init_FixChannel()
+        {
+            AddChannelItems(cbFixChannel1, "Off");
+            AddChannelItems(cbFixChannel2, "Off");
+            AddChannelItems(cbFixChannel3, "Off");
+            AddChannelItems(cbFixChannel4, "Off");
+        }
+
+        private void Load_FixChannel()
+        {
+            try
+            {
+                SelectChannel(cbFixChannel1, ZalreMex.Instance.FixChannel.FixChannel1);
+                SelectChannel(cbFixChannel2, ZalreMex.Instance.FixChannel.FixChannel2);
+                SelectChannel(cbFixChannel3, ZalreMex.Instance.FixChannel.FixChannel3);
+                SelectChannel(cbFixChannel4, ZalreMex.Instance.FixChannel.FixChannel4);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void Save_FixChannel()
+        {
+            ZalreMex.Instance.FixChannel.FixChannel1 = SelectedChannel(cbFixChannel1);
+            ZalreMex.Instance.FixChannel.FixChannel2 = SelectedChannel(cbFixChannel2);
+            ZalreMex.Instance.FixChannel.FixChannel3 = SelectedChannel(cbFixChannel3);
+            ZalreMex.Instance.FixChannel.FixChannel4 = SelectedChannel(cbFixChannel4);
+        }
+
+        #endregion
+
+        #region Scan
+
+        private void Init_Scan()
+        {
+            int i;
+
+            // Speeds show ten times the stored value, 70..500 ms, as the priority times do.
+            for (i = 7; i <= 50; i++)
+            {
+                cbFScanSpeed.Items.Add(String.Format("{0:D}", i * 10));
+                cbTScanSpeed.Items.Add(String.Format("{0:D}", i * 10));
+            }
+
+            // Resume times are stored as the shown seconds.
+            for (i = 1; i <= 15; i++)
+            {
+                cbFScanResumeTime.Items.Add(String.Format("{0:D}", i));
+                cbTScanResumeTime.Items.Add(String.Format("{0:D}", i));
+            }
+
+            for (i = 0; i <= 15; i++)
+                cbVotingLevel.Items.Add(String.Format("{0:D}", i));
+
+            AddChannelItems(cbAutoScanChannel, "Off");
+        }
+
+        private void Load_Scan()
+        {
+            OptionScan scan = ZalreMex.Instance.Scan;
+
+            try
+            {
+                ckbToneScan.Checked = scan.ToneScan;
+                cbFScanSpeed.SelectedIndex = cbFScanSpeed.Items.IndexOf((scan.FScanSpeed * 10).ToString());
+                cbTScanSpeed.SelectedIndex = cbTScanSpeed.Items.IndexOf((scan.TScanSpeed * 10).ToString());
+                cbFScanResumeTime.SelectedIndex = cbFScanResumeTime.Items.IndexOf(scan.FScanResumeTime.ToString());
+                cbTScanResumeTime.SelectedIndex = cbTScanResumeTime.Items.IndexOf(scan.TScanResumeTime.ToString());
+                cbScanType.SelectedIndex = scan.ScanType;
+                ckbScanResumeFuntion.Checked = scan.ScanResume;
+                ckbScanStartBeep.Checked = scan.ScanStartBeep;
+                ckbVotingScan.Checked = scan.VotingScan;
+                ckbBestVotingScan.Checked = scan.BestVotingScan;
+                cbVotingLevel.SelectedIndex = scan.VotingLevel;
+                SelectChannel(cbAutoScanChannel, scan.AutoScanChannel);
+                ckbPowerOnScan.Checked = scan.PowerOnScan;
+                ckbPerCHScanEdit.Checked = scan.PerChScanEdit;
+                if (scan.PttLastBusyChannel)
+                    rbLastBusyChannel.Checked = true;
+                else
+                    rbHomeChannel.Checked = true;
+
+                ckbToneScan_CheckedChanged(this, null);
+                ckbVotingScan_CheckedChanged(this, null);
+                cbScanType_SelectedIndexChanged(this, null);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void Save_Scan()
+        {
+            OptionScan scan = ZalreMex.Instance.Scan;
+
+            scan.ToneScan = ckbToneScan.Checked;
+            // Empty text (no selection) stores 0.
+            scan.FScanSpeed = ConvertTextToInt(cbFScanSpeed.Text) / 10;
+            scan.TScanSpeed = ConvertTextToInt(cbTScanSpeed.Text) / 10;
+            scan.FScanResumeTime = ConvertTextToInt(cbFScanResumeTime.Text);
+            scan.TScanResumeTime = ConvertTextToInt(cbTScanResumeTime.Text);
+            scan.ScanType = cbScanType.SelectedIndex;
+            scan.ScanResume = ckbScanResumeFuntion.Checked;
+            scan.ScanStartBeep = ckbScanStartBeep.Checked;
+            scan.VotingScan = ckbVotingScan.Checked;
+            scan.BestVotingScan = ckbBestVotingScan.Checked;
+            scan.VotingLevel = cbVotingLevel.SelectedIndex;
+            scan.AutoScanChannel = SelectedChannel(cbAutoScanChannel);
+            scan.PowerOnScan = ckbPowerOnScan.Checked;
+            scan.PerChScanEdit = ckbPerCHScanEdit.Checked;
+            scan.PttLastBusyChannel = rbLastBusyChannel.Checked;
+        }
+
+        /// <summary>
+        /// Selcall scan stops on the selcall code, not on a tone, so tone scan is offered for
+        /// Normal (index 0) only.
+        /// </summary>
+        private void cbScanType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ckbToneScan.Enabled = (cbScanType.SelectedIndex == 0);
+        }
+
+        private void ckbToneScan_CheckedChanged(object sender, EventArgs e)
+        {
+            labelScanTone.Enabled = ckbToneScan.Checked;
+            labelScanToneMs.Enabled = ckbToneScan.Checked;
+            labelScanToneSec.Enabled = ckbToneScan.Checked;
+            cbTScanSpeed.Enabled = ckbToneScan.Checked;
+            cbTScanResumeTime.Enabled = ckbToneScan.Checked;
+        }
+
+        private void ckbVotingScan_CheckedChanged(object sender, EventArgs e)
+        {
+            labelVotingLevel.Enabled = ckbVotingScan.Checked;
+            cbVotingLevel.Enabled = ckbVotingScan.Checked;
+            ckbBestVotingScan.Enabled = ckbVotingScan.Checked;
+        }
+
+        #endregion
+
+        #region BCLO
+
+        private void Init_BCLO()
+        {
+        }
+
+        private void Load_BCLO()
+        {
+            try
+            {
+                ckbPerChannelBCLO.Checked = ZalreMex.Instance.BCLO.PerChannel;
+                // Mode 0..3 follows the order of the buttons: Off, carrier, carrier and subtone,
+                // different subtone.
+                switch (ZalreMex.Instance.BCLO.Mode)
+                {
+                    case 1: rbBCLOMatchCarrier.Checked = true; break;
+                    case 2: rbBCLOMatchCarrierAndSubtone.Checked = true; break;
+                    case 3: rbBCLOMatchDifferentSubtone.Checked = true; break;
+                    default: rbBCLOOff.Checked = true; break;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void Save_BCLO()
+        {
+            ZalreMex.Instance.BCLO.PerChannel = ckbPerChannelBCLO.Checked;
+            if (rbBCLOMatchCarrier.Checked)
+                ZalreMex.Instance.BCLO.Mode = 1;
+            else if (rbBCLOMatchCarrierAndSubtone.Checked)
+                ZalreMex.Instance.BCLO.Mode = 2;
+            else if (rbBCLOMatchDifferentSubtone.Checked)
+                ZalreMex.Instance.BCLO.Mode = 3;
+            else
+                ZalreMex.Instance.BCLO.Mode = 0;
+        }
+
+        #endregion
+
+        #region Earphone
+
+        private void Init_Earphone()
+        {
+            // Index is the EarphoneType value.
+            cbEarphoneMode.Items.Add("Normal");
+            cbEarphoneMode.Items.Add("Earphone Only");
+            cbEarphoneMode.Items.Add("Earphone Auto");
+        }
+
+        private void Load_Earphone()
+        {
+            try
+            {
+                cbEarphoneMode.SelectedIndex = (int)ZalreMex.Instance.Earphone.Earphone;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+        }
+
+        private void Save_Earphone()
+        {
+            ZalreMex.Instance.Earphone.Earphone = (EarphoneType)cbEarphoneMode.SelectedIndex;
+        }
 
         #endregion
     }
