@@ -7,6 +7,8 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
+using CylaTo.Utils;
+
 namespace CylaTo.UI
 {
 	public partial class FormChannel : Form
@@ -186,7 +188,7 @@ namespace CylaTo.UI
 				{
                     if (ZalreMex.Instance.Channels.Channel[Channel - 1].CustomDSCEnabled)
                     {
-                        if (ZalreMex.Instance.Channels.Channel[Channel - 1].CustomToneType == TxToneType.CTC)
+                        if (ZalreMex.Instance.Channels.Channel[Channel - 1].CustomToneType == CylaTo.Data.CustomToneType.CTC)
                         {
                             dr.TxTone = string.Format("CustomCTC : {0}", ZalreMex.Instance.Channels.Channel[Channel - 1].CustomCTCData);
                         }
@@ -251,7 +253,7 @@ namespace CylaTo.UI
 				{
                     if (ZalreMex.Instance.Channels.Channel[Channel - 1].CustomDSCEnabled)
                     {
-                        if (ZalreMex.Instance.Channels.Channel[Channel - 1].CustomToneType == TxToneType.CTC)
+                        if (ZalreMex.Instance.Channels.Channel[Channel - 1].CustomToneType == CylaTo.Data.CustomToneType.CTC)
                         {
                             dr.RxTone = string.Format("CustomCTC : {0}", ZalreMex.Instance.Channels.Channel[Channel - 1].CustomCTCData);
                         }
