@@ -822,6 +822,7 @@ namespace CylaTo.UI
             this.ToolStripMenuItemTA200.BackgroundImage = null;
             this.ToolStripMenuItemTA200.Name = "ToolStripMenuItemTA200";
             this.ToolStripMenuItemTA200.ShortcutKeyDisplayString = null;
+            this.ToolStripMenuItemTA200.Click += new System.EventHandler(this.ToolStripMenuItemTA200_Click);
             // 
             // ToolStripMenuItemTA300
             // 
@@ -831,6 +832,7 @@ namespace CylaTo.UI
             this.ToolStripMenuItemTA300.BackgroundImage = null;
             this.ToolStripMenuItemTA300.Name = "ToolStripMenuItemTA300";
             this.ToolStripMenuItemTA300.ShortcutKeyDisplayString = null;
+            this.ToolStripMenuItemTA300.Click += new System.EventHandler(this.ToolStripMenuItemTA300_Click);
             // 
             // ToolStripMenuItemTA400
             // 
@@ -840,6 +842,7 @@ namespace CylaTo.UI
             this.ToolStripMenuItemTA400.BackgroundImage = null;
             this.ToolStripMenuItemTA400.Name = "ToolStripMenuItemTA400";
             this.ToolStripMenuItemTA400.ShortcutKeyDisplayString = null;
+            this.ToolStripMenuItemTA400.Click += new System.EventHandler(this.ToolStripMenuItemTA400_Click);
             // 
             // ToolStripMenuItemTA400B
             // 
@@ -849,6 +852,7 @@ namespace CylaTo.UI
             this.ToolStripMenuItemTA400B.BackgroundImage = null;
             this.ToolStripMenuItemTA400B.Name = "ToolStripMenuItemTA400B";
             this.ToolStripMenuItemTA400B.ShortcutKeyDisplayString = null;
+            this.ToolStripMenuItemTA400B.Click += new System.EventHandler(this.ToolStripMenuItemTA400B_Click);
             // 
             // toolStripMenuItemTA
             // 

@@ -2327,6 +2327,26 @@ namespace CylaTo.UI
             this.ChangeModel(sender, ModelType.TA100);
         }
 
+        private void ToolStripMenuItemTA200_Click(object sender, EventArgs e)
+        {
+            this.ChangeModel(sender, ModelType.TA200);
+        }
+
+        private void ToolStripMenuItemTA300_Click(object sender, EventArgs e)
+        {
+            this.ChangeModel(sender, ModelType.TA300);
+        }
+
+        private void ToolStripMenuItemTA400_Click(object sender, EventArgs e)
+        {
+            this.ChangeModel(sender, ModelType.TA400);
+        }
+
+        private void ToolStripMenuItemTA400B_Click(object sender, EventArgs e)
+        {
+            this.ChangeModel(sender, ModelType.TA400B);
+        }
+
         /// <summary>
         /// Shared body of the per-model handlers. sender is the clicked model item and is passed on
         /// to CurrentModelSelect.
