@@ -97,12 +97,12 @@ namespace CylaTo
         public const int CHANNELPREFIX = 0x0070;    // 11 bytes
         public const int STARTLOGO = 0x0080;        // 14 bytes
         public const int TOT = 0x0090;              // 3 bytes
-        public const int MANDOWN = 0x0094;          // 5 bytes
+        public const int MANDOWN = 0x0094;          // 4 bytes
         public const int GROUP = 0x00A0;            // 21 bytes: enable, 10 max, 10 start
         public const int HOTKEYS = 0x00B6;          // 9 bytes, one a key
         public const int SCAN = 0x00C0;             // 8 bytes
-        public const int BCLO = 0x00C8;             // 4 bytes
-        public const int SYSTEM_OPTION = 0x00CC;    // 4 bytes
+        public const int BCLO = 0x00C8;             // 2 bytes
+        public const int SYSTEM_OPTION = 0x00CC;    // 1 byte
         public const int MENU_OPTION = 0x00D0;      // 5 bytes, one bit a menu item
         public const int SELCALL_OPTIONS = 0x00D8;  // 5 x 4 bytes
         public const int SELCALL_STATUS_PREFIX = 0x00EC;  // 1 byte (3 spare)
