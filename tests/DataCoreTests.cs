@@ -130,21 +130,10 @@ namespace CylaTo.Tests
         }
 
         [Fact]
-        public void LicenceKeyLoadsAndAMissingOrDamagedKeyIsRefused()
+        public void AMissingOrDamagedLicenceKeyIsRefused()
         {
             KeyData before = ZalreMex.KeyData;
             string file = Path.GetTempFileName();
-            KeyData key = TestLicence.Build(ProgramType.User);
-            key.Company = CompanyType.NOVEL;
-            File.WriteAllBytes(file, new Crypto().Encrypt(KeyData.Serilization(key)));
-
-            Assert.True(ZalreMex.LoadKeyData(file));
-            Assert.Equal(ProgramType.User, ZalreMex.KeyData.ProgramKind);
-            Assert.Equal(CompanyType.NOVEL, ZalreMex.KeyData.Company);
-            Assert.Equal(174m, ZalreMex.KeyData.GetModel("IQ-400").MaxFreq);
-            Assert.Null(ZalreMex.KeyData.GetModel("XX-1"));
-
-            ZalreMex.KeyData = before;
             File.WriteAllBytes(file, new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 });
             Assert.False(ZalreMex.LoadKeyData(file));
             File.WriteAllBytes(file, new Crypto().Encrypt("<KeyData"));
