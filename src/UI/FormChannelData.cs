@@ -86,7 +86,7 @@ namespace CylaTo.UI
 
         /// <summary>
         /// An empty box is 0, the unused slot. Otherwise the frequency must lie in the model's
-        /// limits (VerifyFreq) and on its step, which is in kHz.
+        /// limits (VerifyFreq).
         /// </summary>
         private bool CheckFreq(TextBox box, out decimal freq)
         {
@@ -95,12 +95,12 @@ namespace CylaTo.UI
             {
                 return true;
             }
-            if (decimal.TryParse(box.Text, out freq) && Channel.VerifyFreq(freq) && freq * 1000 % ZalreMex.Instance.FreqStep == 0)
+            if (decimal.TryParse(box.Text, out freq) && Channel.VerifyFreq(freq))
             {
                 return true;
             }
-            MessageBox.Show(string.Format("Enter a frequency from {0:F6} to {1:F6} MHz in steps of {2} kHz.",
-                ZalreMex.Instance.MinFreqLimit, ZalreMex.Instance.MaxFreqLimit, ZalreMex.Instance.FreqStep), Text);
+            MessageBox.Show(string.Format("Enter a frequency from {0:F6} to {1:F6} MHz.",
+                ZalreMex.Instance.MinFreqLimit, ZalreMex.Instance.MaxFreqLimit), Text);
             box.Focus();
             return false;
         }
