@@ -1096,8 +1096,8 @@ namespace CylaTo.Data
 
         /// <summary>
         /// Assigns tone indexes across channels, numbered from 1, going up or down by Step for each
-        /// channel. The loop stops at the first channel whose index would be below 0 or greater
-        /// than the table length. Channels already written stay changed.
+        /// channel. The loop stops at the first channel whose index would be below 0 or past the
+        /// end of the table. Channels already written stay changed.
         /// </summary>
         public void ToneAutoGenerator(bool RxTone, bool TxTone, int StartChannel, int EndChannel, int Step,      //RxTxTone, Channel, Step
             int StartToneIndex, Direction direction)
@@ -1112,8 +1112,7 @@ namespace CylaTo.Data
                     value = -(cnt * Step);
                 }
 
-                // An index equal to toneTable.Length passes this check.
-                if (DataDefine.toneTable.Length < StartToneIndex + value)
+                if (DataDefine.toneTable.Length <= StartToneIndex + value)
                 {
                     return;
                 }
