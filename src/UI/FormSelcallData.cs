@@ -180,7 +180,8 @@ namespace CylaTo.UI
 
         /// <summary>
         /// Code cells take the code table's characters (upper case), alias cells those of the
-        /// alias table, or any character on Korean models.
+        /// alias table, or any character on Korean models. Mono does not give the editing box
+        /// the column's MaxInputLength, so it is set here.
         /// </summary>
         private void dataGridView_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
@@ -189,6 +190,7 @@ namespace CylaTo.UI
                 return;
 
             string column = ((DataGridView)sender).CurrentCell.OwningColumn.Name;
+            box.MaxLength = ((DataGridViewTextBoxColumn)((DataGridView)sender).CurrentCell.OwningColumn).MaxInputLength;
             box.KeyPress -= code_KeyPress;
             box.KeyPress -= alias_KeyPress;
             box.CharacterCasing = column == "Code" ? CharacterCasing.Upper : CharacterCasing.Normal;

@@ -53,6 +53,8 @@ namespace CylaTo.UI
             if (box == null)
                 return;
 
+            // Mono does not give the editing box the column's MaxInputLength.
+            box.MaxLength = ColumnFrequency.MaxInputLength;
             box.KeyPress -= frequency_KeyPress;
             box.KeyPress += frequency_KeyPress;
         }

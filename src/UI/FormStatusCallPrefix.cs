@@ -53,6 +53,8 @@ namespace CylaTo.UI
                 return;
 
             box.CharacterCasing = CharacterCasing.Upper;
+            // Mono does not give the editing box the column's MaxInputLength.
+            box.MaxLength = ColumnCode.MaxInputLength;
             box.KeyPress -= code_KeyPress;
             box.KeyPress += code_KeyPress;
         }
