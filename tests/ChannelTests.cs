@@ -98,7 +98,7 @@ namespace CylaTo.Tests
         }
 
         [Fact]
-        public void DoubleClickEditsTheChannelAndRefusesAFrequencyOffTheStep()
+        public void DoubleClickEditsTheChannelAndRefusesAFrequencyOutOfRange()
         {
             decimal refusedWith = 0;
             bool openAfterRefusal = false;
@@ -108,13 +108,13 @@ namespace CylaTo.Tests
                 DataGridView grid = Find<DataGridView>(form, "dataGridViewChannel");
                 WhenShown(f => f is FormChannelData, dialog =>
                 {
-                    Find<TextBox>(dialog, "textBoxRxFreq").Text = "150.0125";
+                    Find<TextBox>(dialog, "textBoxRxFreq").Text = "180";
                     CloseMessageBox();
                     Find<Button>(dialog, "buttonOK").PerformClick();
                     refusedWith = ZalreMex.Instance.Channels.Channel[4].RxFreq;
                     openAfterRefusal = dialog.Visible;
 
-                    Find<TextBox>(dialog, "textBoxRxFreq").Text = "150.025";
+                    Find<TextBox>(dialog, "textBoxRxFreq").Text = "150.00625";
                     Find<TextBox>(dialog, "textBoxTxFreq").Text = "151";
                     Find<ComboBox>(dialog, "comboBoxTxTone").SelectedIndex = 5;
                     Find<TextBox>(dialog, "textBoxName").Text = "EDIT";
@@ -128,7 +128,7 @@ namespace CylaTo.Tests
 
                 Assert.Equal(151.94m, refusedWith);
                 Assert.True(openAfterRefusal);
-                Assert.Equal("150.025000", Cell(grid, 4, "rxFreq"));
+                Assert.Equal("150.006250", Cell(grid, 4, "rxFreq"));
                 Assert.Equal("151.000000", Cell(grid, 4, "txFreq"));
                 Assert.Equal(CylaTo.Utils.ChannelUtil.GetToneTable()[5], Cell(grid, 4, "txTone"));
                 Assert.Equal("EDIT", Cell(grid, 4, "name"));
@@ -241,7 +241,7 @@ namespace CylaTo.Tests
         }
 
         [Fact]
-        public void ToneAutoEditRefusesStartAboveEndThenSetsTones()
+        public void ToneAutoEditRefusesStartAboveEndThenSetsTonesUpToTheLast()
         {
             EepromData image = ZalreMex.Instance;
             using (FormToneAutoEdit dialog = new FormToneAutoEdit())
@@ -265,6 +265,13 @@ namespace CylaTo.Tests
             }
             Assert.Equal(new[] { 3, 5, 7 }, image.Channels.Channel.Skip(4).Take(3).Select(c => c.RxToneIndex).ToArray());
             Assert.Equal(0, image.Channels.Channel[4].TxToneIndex);
+
+            // The last tone of the table is the last one given: the next channel keeps its own.
+            int last = DataDefine.toneTable.Length - 1;
+            int kept = image.Channels.Channel[20].RxToneIndex;
+            image.ToneAutoGenerator(true, false, 20, 21, 1, last, Direction.Increase);
+            Assert.Equal(last, image.Channels.Channel[19].RxToneIndex);
+            Assert.Equal(kept, image.Channels.Channel[20].RxToneIndex);
         }
     }
 }

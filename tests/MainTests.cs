@@ -204,6 +204,7 @@ namespace CylaTo.Tests
             Assert.Equal(ModelType.EP60, ZalreMex.Instance.Model);
             Assert.True(((ToolStripMenuItem)Item("ToolStripMenuItemEP60")).Checked);
             Assert.False(Item("ToolStripMenuItemEP30").Available);
+            Assert.False(Item("ToolStripMenuItemES400B").Available || Item("ToolStripMenuItemTA400B").Available);
             Assert.Equal("EP60", RegUtil.Read("LastEditModel"));
         }
 

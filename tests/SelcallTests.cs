@@ -66,10 +66,12 @@ namespace CylaTo.Tests
             encoder.Rows[6].Cells["ContactList"].Value = true;
             TextBox alias = Edit(encoder, 6, "Alias");
             Assert.True(Refused(alias, '$'));
+            Assert.Equal(8, alias.MaxLength);
             alias.Text = "BASE-1";
             TextBox code = Edit(encoder, 6, "Code");
             Assert.True(Refused(code, 'G'));
             Assert.False(Refused(code, 'b'));
+            Assert.Equal(11, code.MaxLength);
             // Eleven digits: the last one used to read back as the tenth.
             code.Text = "12345678ABC";
             Find<Button>(form, "buttonOK").PerformClick();
@@ -146,7 +148,9 @@ namespace CylaTo.Tests
             DataGridView status = Find<DataGridView>(form, "dataGridViewStatus");
             Assert.Equal("45", status.Rows[1].Cells["ColumnCode"].Value);
             status.Rows[1].Cells["ColumnCode"].Value = "";
-            Edit(status, 15, "ColumnCode").Text = "E0";
+            TextBox code = Edit(status, 15, "ColumnCode");
+            Assert.Equal(2, code.MaxLength);
+            code.Text = "E0";
             Find<Button>(form, "buttonOK").PerformClick();
 
             Assert.Equal("9", ZalreMex.Instance.SelcallStatusCallPrefix.Prefix);
@@ -166,6 +170,7 @@ namespace CylaTo.Tests
             DataGridView tones = Find<DataGridView>(form, "dataGridViewTone");
             TextBox box = Edit(tones, 3, "ColumnFrequency");
             Assert.True(Refused(box, 'x'));
+            Assert.Equal(4, box.MaxLength);
             box.Text = "1500";
             tones.Rows[10].Cells["ColumnFrequency"].Value = "";
             Find<Button>(form, "buttonOK").PerformClick();
