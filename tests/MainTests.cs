@@ -346,7 +346,7 @@ namespace CylaTo.Tests
         }
 
         [Fact]
-        public void TunerAndMapEditAskThePasswordUntilAuthIsCleared()
+        public void TunerAndMapEditAskThePasswordUntilAuthIsClearedAndTheMapEditsTheImage()
         {
             Open();
             string pass = "type:" + DataDefine.authPassword;
@@ -364,8 +364,22 @@ namespace CylaTo.Tests
             Item("tsBtnDisplayMode").PerformClick();
             Assert.Equal(DisplayMode.Hex, map.DisplayMode);
 
+            // The map covers the channel grid; a byte edited there shows in the grid after Map Edit.
+            DataGridView bytes = (DataGridView)map.Controls.Find("dataGridViewMap", true)[0];
+            ZalreMex.Instance.Channels.Channel[0].ChannelName = "MAP";
+            Assert.True(bytes.Visible && map.Bounds.Contains(map.Parent.ClientRectangle));
+            bytes.CurrentCell = bytes.Rows[DataDefine.CHNAME / 16].Cells[1 + DataDefine.CHNAME % 16];
+            bytes.BeginEdit(true);
+            bytes.EditingControl.Text = "0A";
+            bytes.EndEdit();
+            Assert.Equal(0x0A, ZalreMex.Instance.Data[DataDefine.CHNAME]);
+            Assert.Empty(Answer(() => Item("tsMenuItemMapEdit").PerformClick()));
+            Assert.Equal(0, map.Parent.Controls.GetChildIndex(_form.MdiChildren.OfType<FormChannel>().Single()));
+            Assert.Equal("AAP", Grid().Rows[0].Cells[1].Value);
+
             Item("tsMenuItemClearAuth").PerformClick();
             Assert.Equal(new[] { "FormTunerPass" }, Answer(() => Item("tsMenuItemMapEdit").PerformClick(), "close"));
+            Assert.False(((ToolStripMenuItem)Item("tsMenuItemMapEdit")).Checked);
             Assert.Equal(new[] { "FormTunerPass" }, Answer(() => Item("MenuItemTunerEdit").PerformClick(), "close"));
         }
     }

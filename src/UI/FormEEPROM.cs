@@ -20,7 +20,9 @@ namespace CylaTo.UI
         {
             InitializeComponent();
 
-            WindowState = FormWindowState.Maximized;
+            // Fills the main window like the maximised channel form. Under Mono a maximised MDI
+            // child that is shown before another maximised one is left at 2 x 2 pixels.
+            Dock = DockStyle.Fill;
 
             InitializeDataGridViewMap();
         }

@@ -961,6 +961,7 @@ namespace CylaTo.UI
 
                 if (result != DialogResult.OK)
                 {
+                    tsMenuItemMapEdit.Checked = false;
                     return;
                 }
                 _auth = true;
@@ -985,6 +986,8 @@ namespace CylaTo.UI
             }
             else
             {
+                // The grid shows the image as the map may have changed it.
+                _formChannel.RefreshList();
                 _formChannel.BringToFront();
             }
         }
