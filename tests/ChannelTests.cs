@@ -146,6 +146,10 @@ namespace CylaTo.Tests
             ch[29].CompileRxMode();
             ch[39].TxFreq = 160m;
             ch[39].CompileTxMode();
+            ch[0].CustomDSCEnabled = true;
+            ch[0].CustomCTCData = "100.5";
+            ch[0].CustomToneType = CustomToneType.CTC;
+            ch[0].CompileRxMode();
             using (FormChannel form = new FormChannel())
             {
                 form.Show();
@@ -156,6 +160,9 @@ namespace CylaTo.Tests
                 form.Paste();
                 Assert.Equal("154.600000", Cell(grid, 19, "rxFreq"));
                 Assert.Equal("CH1  F01", Cell(grid, 19, "name"));
+                form.RefreshList();
+                Assert.Equal("CustomCTC : 100.5", Cell(grid, 0, "rxTone"));
+                Assert.Equal("CustomCTC : 100.5", Cell(grid, 19, "txTone"));
                 Assert.True(ch[19].Enabled);
 
                 form.Delete();

@@ -442,7 +442,10 @@ namespace CylaTo.UI
 				writer.Write(Convert.ToInt32(ch.BCLO));
 				writer.Write(ch.Enabled);
 				writer.Write(ch.CustomDSCEnabled);
-				writer.Write(ch.CustomDCSData);
+				// Reading CustomDCSData from a CTC tone would clear it, so only the tone's own kind
+				// is read.
+				writer.Write(Convert.ToInt32(ch.CustomToneType));
+				writer.Write(ch.CustomToneType == CylaTo.Data.CustomToneType.CTC ? ch.CustomCTCData : ch.CustomDCSData.ToString());
 				writer.Flush();
 			}
 		}
@@ -488,7 +491,13 @@ namespace CylaTo.UI
                 ZalreMex.Instance.Channels.Channel[chIdx].BCLO = (SwitchType)reader.ReadInt32();
 				ZalreMex.Instance.Channels.Channel[chIdx].Enabled = reader.ReadBoolean();
                 ZalreMex.Instance.Channels.Channel[chIdx].CustomDSCEnabled = reader.ReadBoolean();
-                ZalreMex.Instance.Channels.Channel[chIdx].CustomDCSData = reader.ReadInt32();
+                CylaTo.Data.CustomToneType customToneType = (CylaTo.Data.CustomToneType)reader.ReadInt32();
+                string customTone = reader.ReadString();
+                if (customToneType == CylaTo.Data.CustomToneType.CTC)
+                    ZalreMex.Instance.Channels.Channel[chIdx].CustomCTCData = customTone;
+                else
+                    ZalreMex.Instance.Channels.Channel[chIdx].CustomDCSData = Convert.ToInt32(customTone);
+                ZalreMex.Instance.Channels.Channel[chIdx].CustomToneType = customToneType;
 
                 ZalreMex.Instance.Channels.Channel[chIdx].CompileRxMode();
                 ZalreMex.Instance.Channels.Channel[chIdx].CompileTxMode();
