@@ -94,6 +94,11 @@ namespace CylaTo.Tests
                 Assert.Equal("CustomDCS : 023", Cell(grid, 11, "rxTone"));
                 Assert.Equal("DCS 023", Cell(grid, 12, "rxTone"));
                 Assert.Equal("On", Cell(grid, 12, "rxInvert"));
+                // Row index is channel index: no column sorts.
+                Assert.All(grid.Columns.Cast<DataGridViewColumn>(), c => Assert.Equal(DataGridViewColumnSortMode.NotSortable, c.SortMode));
+                // The grid has read the selcall of a channel without one; a second read is none too.
+                Assert.Equal("Off", Cell(grid, 13, "selcall"));
+                Assert.Equal(0, ch[13].SelCall);
             }
         }
 

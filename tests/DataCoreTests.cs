@@ -130,6 +130,19 @@ namespace CylaTo.Tests
         }
 
         [Fact]
+        public void AUserCtcssToneIsKeptAndAnyZeroClearsItsSlot()
+        {
+            UserCtcss tones = ZalreMex.Instance.UCtcss;
+            tones.Tone3 = "100.0";
+            Assert.Equal("100.0", tones.Tone3);
+            tones.Tone3 = "0.0";
+            Assert.Equal("0", tones.Tone3);
+            tones.Tone3 = "100.0";
+            tones.Tone3 = null;
+            Assert.Equal("0", tones.Tone3);
+        }
+
+        [Fact]
         public void AMissingOrDamagedLicenceKeyIsRefused()
         {
             KeyData before = ZalreMex.KeyData;

@@ -305,7 +305,6 @@ namespace CylaTo.Tests
                 { "toneAutoEditToolStripMenuItem", "FormToneAutoEdit" },
                 { "MenuItemProgramming", "FormProgramming" },
                 { "toolStripButtonProg", "FormProgramming" },
-                { "MenuItemTunerProgrammer", "FormProgramming" },
                 { "MenuItemPrint", "FormReportFrequency" },
                 { "printToolStripButton", "FormReportFrequency" },
                 { "MenuItemAbout", "FormAbout" },
@@ -350,8 +349,10 @@ namespace CylaTo.Tests
         {
             Open();
             string pass = "type:" + DataDefine.authPassword;
+            Assert.Equal(new[] { "FormTunerPass" }, Answer(() => Item("MenuItemTunerProgrammer").PerformClick(), "close"));
             Assert.Equal(new[] { "FormTunerPass", "FormTune" }, Answer(() => Item("MenuItemTunerEdit").PerformClick(), pass, "close"));
             Assert.Equal(new[] { "FormTune" }, Answer(() => Item("MenuItemTunerEdit").PerformClick(), "close"));
+            Assert.Equal(new[] { "FormProgramming" }, Answer(() => Item("MenuItemTunerProgrammer").PerformClick(), "close"));
             Assert.StartsWith("FormReportTune", Answer(() => Item("MenuItemTunerPrint").PerformClick(), "close").Single());
 
             FormEEPROM map = _form.MdiChildren.OfType<FormEEPROM>().Single();
@@ -381,6 +382,7 @@ namespace CylaTo.Tests
             Assert.Equal(new[] { "FormTunerPass" }, Answer(() => Item("tsMenuItemMapEdit").PerformClick(), "close"));
             Assert.False(((ToolStripMenuItem)Item("tsMenuItemMapEdit")).Checked);
             Assert.Equal(new[] { "FormTunerPass" }, Answer(() => Item("MenuItemTunerEdit").PerformClick(), "close"));
+            Assert.Equal(new[] { "FormTunerPass" }, Answer(() => Item("MenuItemTunerProgrammer").PerformClick(), "close"));
         }
     }
 }

@@ -121,6 +121,34 @@ namespace CylaTo.Tests
         }
 
         [Fact]
+        public void ValuesTheListsLackSaveAsTheFirstItemAndSharedBytesKeepTheirOtherFields()
+        {
+            EepromData image = ZalreMex.Instance;
+            image.StartANI.EncodeType = SelcallType.DTMF;
+            image.StartANI.SignalOptionTable = 7;
+            image.Shunting.FirstToneFrequency = 200;
+            image.Emergency.EmergencySignalEnable = 255;
+            using (FormRadioOptions form = new FormRadioOptions())
+            {
+                form.Show();
+                Assert.Equal("DTMF", Text(form, "cbStartANIEncodeType"));
+                Assert.False(Find<CheckBox>(form, "ckbEmergencySignalEnable").Checked);
+                Find<CheckBox>(form, "ckbEmergencySignalEnable").Checked = true;
+                Find<ComboBox>(form, "cbEncodeType").SelectedIndex = (int)SelcallType.TwoTone;
+                Click(form, "buttonOK");
+            }
+            Assert.Equal(1, image.StartANI.SignalOptionTable);
+            Assert.Equal(SelcallType.DTMF, image.StartANI.EncodeType);
+            Assert.Equal(0, image.Shunting.FirstToneFrequency);
+            Assert.Equal((int)SelcallType.TwoTone, image.Emergency.EmergencySignalEnable);
+
+            // Clear starts the emergency signal from Selcall whatever it was before.
+            image.Emergency.EmergencySignalEnable = 255;
+            image.Clear();
+            Assert.Equal(0, image.Emergency.EmergencySignalEnable);
+        }
+
+        [Fact]
         public void DtmfKeysOutsideTheCodeAreRefusedAndGroupTenTakesTheRest()
         {
             using (FormRadioOptions form = new FormRadioOptions())

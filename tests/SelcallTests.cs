@@ -87,6 +87,9 @@ namespace CylaTo.Tests
             Assert.Equal("BASE-1", image.SelcallEncoders.Items[6].Alias);
             Assert.True(image.SelcallDecoders.Items[1].CallAlertTypeEnabled);
             Assert.Equal("987", image.SelcallDecoders.Items[1].Code);
+            // EP decoders keep no code number; setting one leaves the code.
+            image.SelcallDecoders.Items[1].CodeNumber = 5;
+            Assert.Equal("987", image.SelcallDecoders.Items[1].Code);
             Assert.Equal("DEPOT NORTH", image.SelcallDecoders.Items[1].Alias);
             Assert.Equal(3, image.SelcallDecoders.Items[1].Type);
             Assert.Equal(3, image.SelcallOptions.Items[4].ToneSystem);

@@ -998,9 +998,8 @@ namespace CylaTo.Data
 
             byte m = _zalreMex[idxPos + 8];
 
-            // This tests the cached field rather than the stored byte m. A cached value of 255 or
-            // more therefore reads as 0, and any other value is rebuilt from the byte.
-            if (selCall >= 255)
+            // A stored 255 means none and reads as 0; any other byte n reads as n + 1.
+            if (m >= 255)
             {
                 selCall = 0;
             }

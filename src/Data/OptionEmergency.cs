@@ -99,12 +99,9 @@ namespace CylaTo.Data
         {
             get { return Convert.ToInt32(_zalreMex[DataDefine.OPTION_EMER + 1]); }
             set {
-                // Only 0xFF is written; any other value, including the 0 used by Clear, leaves the
-                // byte unchanged. This byte also holds the encode-type bits used by SetSelcall.
-                if (value == 0xff)
-                {
-                    _zalreMex[DataDefine.OPTION_EMER + 1] = Convert.ToByte(value);
-                }
+                // 0xFF means disabled; any other value is the encode type, whose bits SetSelcall
+                // also writes in this byte.
+                _zalreMex[DataDefine.OPTION_EMER + 1] = Convert.ToByte(value);
             }
         }
         

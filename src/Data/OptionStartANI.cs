@@ -38,10 +38,9 @@ namespace CylaTo.Data
         /// </summary>
         public int SignalOptionTable
         {
-            // Stores value-1 in bits 2..4, so only 1..8 survive (3 -> 2<<2 = 0x08). It assigns the
-            // whole byte, which also zeroes the EncodeType bits 0..1, so EncodeType must be set
-            // after this.
-            set { this._zalreMex[DataDefine.SELCALL_OPTION] = Convert.ToByte((value - 1) << 2 & 0x1C); }
+            // Stores value-1 in bits 2..4, so only 1..8 survive (3 -> 2<<2 = 0x08). The other bits,
+            // EncodeType's 0..1 among them, are kept.
+            set { this._zalreMex[DataDefine.SELCALL_OPTION] = Convert.ToByte(((value - 1) << 2 & 0x1C) | (this._zalreMex[DataDefine.SELCALL_OPTION] & 0xE3)); }
             get { return Convert.ToInt32((_zalreMex[DataDefine.SELCALL_OPTION] & 0x1C) >> 2) + 1; }
         }
         /// <summary>

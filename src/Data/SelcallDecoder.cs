@@ -115,10 +115,7 @@ namespace CylaTo.Data
                 {
                     _zalreMex[_baseAddress] = (byte)value;
                 }
-                else
-                {
-                    ZalreMex.Instance.Data[_baseAddress] = 0;
-                }
+                // EP editions keep no code number: nothing is written, and the getter reads 0.
             }
         }
 

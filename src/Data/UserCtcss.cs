@@ -279,9 +279,9 @@ namespace CylaTo.Data
         }
 
         /// <summary>
-        /// Writes one slot, high byte first. Only the exact string "0" clears the slot. Any other
-        /// text goes through Convert.ToDecimal, so non-numeric text throws FormatException, and a
-        /// zero written as "0.0" reaches the division and throws DivideByZeroException.
+        /// Writes one slot, high byte first. A zero tone, such as "0", "0.0" or a null string,
+        /// clears the slot. Other text goes through Convert.ToDecimal, so non-numeric text throws
+        /// FormatException.
         /// </summary>
         private void Compile(int offset, string tone)
         {
@@ -293,7 +293,7 @@ namespace CylaTo.Data
             // Every other licence type uses the _ZP tables.
             if (ZalreMex.KeyData.ProgramKind == default(Licenses.ProgramType) || ZalreMex.KeyData.ProgramKind == Licenses.ProgramType.User)
             {
-                if (tone != "0")
+                if (curTone != 0)
                 {
                     // Transmit value is 4032000 / (16 × tone), rounded. For example, 100.0 gives
                     // 4032000 / 1600 = 2520 = 0x09D8, which is stored as 0x09 then 0xD8.
@@ -329,7 +329,7 @@ namespace CylaTo.Data
             else
             {
                 // Same encoding as the User branch above, written to the _ZP tables instead.
-                if (tone != "0")
+                if (curTone != 0)
                 {
                     etpTone = Convert.ToInt32(Math.Round(Convert.ToDecimal(Convert.ToDecimal(4032000d) / (Convert.ToDecimal(16) * curTone)), 0));
                     _zalreMex[DataDefine.USERCTCSSTX_ZP + offset * 2] = Convert.ToByte((etpTone >> 8) & 0xFF);

@@ -71,7 +71,7 @@ namespace CylaTo.UI
 			}
 
 			// Disable sorting
-			for (int i = 0; i < this.dataGridViewChannel.ColumnCount - 1; i++)
+			for (int i = 0; i < this.dataGridViewChannel.ColumnCount; i++)
             {
 				this.dataGridViewChannel.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
 			}

@@ -724,8 +724,18 @@ namespace CylaTo.UI
 
         private void MenuItemTunerProgrammer_Click(object sender, EventArgs e)
         {
-            // Passes true directly; this handler does not consult _auth.
-            FormProgramming dlgPrg = new FormProgramming(true);
+            // Asks for the password like Tuner Edit and Map Edit unless this session is already
+            // authorised.
+            if (_auth == false)
+            {
+                FormTunerPass frmTunerPass = new FormTunerPass(DataDefine.authPassword);
+                if (frmTunerPass.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                _auth = true;
+            }
+            FormProgramming dlgPrg = new FormProgramming(_auth);
             dlgPrg.StartPosition = FormStartPosition.CenterParent;
             dlgPrg.ShowDialog();
 

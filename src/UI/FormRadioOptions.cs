@@ -632,6 +632,9 @@ namespace CylaTo.UI
                 // Unlike the Emergency option, this stores the shown number, 1..5, not the list
                 // index.
                 cbStartANISignalOption.SelectedIndex = cbStartANISignalOption.Items.IndexOf(ZalreMex.Instance.StartANI.SignalOptionTable.ToString());
+                // A number not in the list falls back to 1.
+                if (cbStartANISignalOption.SelectedIndex == -1)
+                    cbStartANISignalOption.SelectedIndex = 0;
                 cbStartANIEncodeType.SelectedIndex = (int)ZalreMex.Instance.StartANI.EncodeType;
                 // SendChannel holds a channel number, with 0 for Home. A number not in the list
                 // falls back to Home.
@@ -871,7 +874,7 @@ namespace CylaTo.UI
             {
                 // Frequencies are stored as the shown number, with 0 meaning Off. A value that is
                 // not a multiple of 10 between 300 and 3000 finds no item and clears the
-                // selection.
+                // selection, which saves as Off.
                 if (ZalreMex.Instance.Shunting.FirstToneFrequency == 0)
                     cb1stToneFreq.SelectedIndex = 0;
                 else
@@ -894,7 +897,7 @@ namespace CylaTo.UI
         private void Save_Shunting()
         {
             //save 1st Tone Frequency data
-            if (cb1stToneFreq.SelectedIndex == 0)
+            if (cb1stToneFreq.SelectedIndex <= 0)
             {
                 ZalreMex.Instance.Shunting.FirstToneFrequency = 0;
             }
@@ -904,7 +907,7 @@ namespace CylaTo.UI
             }
 
             //save 2nd Tone Frequency data
-            if (cb2ndToneFreq.SelectedIndex == 0)
+            if (cb2ndToneFreq.SelectedIndex <= 0)
             {
                 ZalreMex.Instance.Shunting.SecondToneFrequency = 0;
             }
