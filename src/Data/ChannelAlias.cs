@@ -21,9 +21,8 @@ namespace CylaTo.Data
             {
                 foreach (byte chVal in data)
                 {
-                    // A byte equal to the table length is not caught by this test and goes past
-                    // the end of the table.
-                    if (chVal > DataDefine.ableCharTable.Length)
+                    // A byte past the end of the table ends the text.
+                    if (chVal >= DataDefine.ableCharTable.Length)
                         break;
 
                     strRet += Convert.ToString(DataDefine.ableCharTable[chVal]);
@@ -48,7 +47,7 @@ namespace CylaTo.Data
                         }
                         else
                         {
-                            if (newdata[n] <= DataDefine.ableCharTableIQ.Length)
+                            if (newdata[n] < DataDefine.ableCharTableIQ.Length)
                             {
                                 newdata[n] = (byte)(DataDefine.ableCharTableIQ[newdata[n]]);
                             }
@@ -86,10 +85,6 @@ namespace CylaTo.Data
                 return buffer1;
             }
 
-            // Byte count in the system default code page, used below as the end position for the
-            // filler byte.
-            int count = System.Text.Encoding.Default.GetByteCount(data);
-
             buffer1 = new byte[14];
             for (int m = 0; m < 14; m++)
             {
@@ -117,9 +112,9 @@ namespace CylaTo.Data
                         }
                         j = j + 1;
                     }
-                    // With 14 or more bytes this index is past the buffer, which throws and leads
-                    // to the length message.
-                    buffer1[count] = 36;
+                    // Each character takes one byte. With 14 or more characters this index is past
+                    // the buffer, which throws and leads to the length message.
+                    buffer1[j] = 36;
                 }
                 else
                 {

@@ -1021,69 +1021,71 @@ namespace CylaTo.Data
         /// </summary>
         public bool LoadFromFile(string filename)
         {
-            FileStream fs = new FileStream(filename, FileMode.Open);
-
-            byte[] test = new byte[5];
-            test[0] = Convert.ToByte('E');
-            test[1] = Convert.ToByte('T');
-            test[2] = Convert.ToByte('P');
-            test[3] = Convert.ToByte('0');
-            test[4] = Convert.ToByte('2');
-
-            byte[] programVersion = new byte[5];
-
-            fs.ReadByte();
-            fs.Read(programVersion, 0, 5);
-
-            // The tags are compared through Base64 strings, which amounts to a byte-for-byte
-            // equality test of all five bytes.
-            if (Convert.ToBase64String(test) == Convert.ToBase64String(programVersion))
+            using (FileStream fs = new FileStream(filename, FileMode.Open))
             {
-                for (int i = 0; i < 154; i++)
+                byte[] test = new byte[5];
+                test[0] = Convert.ToByte('E');
+                test[1] = Convert.ToByte('T');
+                test[2] = Convert.ToByte('P');
+                test[3] = Convert.ToByte('0');
+                test[4] = Convert.ToByte('2');
+
+                byte[] programVersion = new byte[5];
+
+                fs.ReadByte();
+                fs.Read(programVersion, 0, 5);
+
+                // The tags are compared through Base64 strings, which amounts to a byte-for-byte
+                // equality test of all five bytes.
+                if (Convert.ToBase64String(test) == Convert.ToBase64String(programVersion))
                 {
-                    fs.ReadByte();
+                    for (int i = 0; i < 154; i++)
+                    {
+                        fs.ReadByte();
+                    }
+
+                    // The read is not checked for length. A shorter file leaves the end of the
+                    // image holding its earlier contents.
+                    fs.Read(_zalreMex, 0, _zalreMex.Length);
+                }
+                else
+                {
+                    fs.Close();
+                    return false;
                 }
 
-                // The read is not checked for length. A shorter file leaves the end of the image
-                // holding its earlier contents.
-                fs.Read(_zalreMex, 0, _zalreMex.Length);
-            }
-            else
-            {
                 fs.Close();
-                return false;
+
+                return true;
             }
-
-            fs.Close();
-
-            return true;
         }
 
         /// <summary>
         /// Writes the same layout that LoadFromFile expects: a zero byte, the tag, 154 zero bytes,
-        /// then the whole image. Any exception gives false, and the stream is then left open.
+        /// then the whole image. Any exception gives false, and the stream is closed either way.
         /// </summary>
         public bool SaveToFile(string filename)
         {
             try
             {
-                FileStream fs = new FileStream(filename, FileMode.Create);
-
-                fs.WriteByte(0x00);
-                fs.WriteByte(Convert.ToByte('E'));
-                fs.WriteByte(Convert.ToByte('T'));
-                fs.WriteByte(Convert.ToByte('P'));
-                fs.WriteByte(Convert.ToByte('0'));
-                fs.WriteByte(Convert.ToByte('2'));
-
-                for (int i = 0; i < 154; i++)
+                using (FileStream fs = new FileStream(filename, FileMode.Create))
                 {
                     fs.WriteByte(0x00);
+                    fs.WriteByte(Convert.ToByte('E'));
+                    fs.WriteByte(Convert.ToByte('T'));
+                    fs.WriteByte(Convert.ToByte('P'));
+                    fs.WriteByte(Convert.ToByte('0'));
+                    fs.WriteByte(Convert.ToByte('2'));
+
+                    for (int i = 0; i < 154; i++)
+                    {
+                        fs.WriteByte(0x00);
+                    }
+
+                    fs.Write(_zalreMex, 0, _zalreMex.Length);
+
+                    fs.Close();
                 }
-
-                fs.Write(_zalreMex, 0, _zalreMex.Length);
-
-                fs.Close();
 
             }
             catch

@@ -461,8 +461,8 @@ namespace CylaTo.Data
             {
                 return string.Empty;
             }
-            byte[] buffer = new byte[10];
-            Buffer.BlockCopy(this._zalreMex, DataDefine.CHANNELPREFIX, buffer, 0, 10);
+            byte[] buffer = new byte[11];
+            Buffer.BlockCopy(this._zalreMex, DataDefine.CHANNELPREFIX, buffer, 0, 11);
             text = ChannelAlias.Reverse(buffer, this.IsModelDivided());
             return text.TrimEnd(new char[0]);
         }

@@ -527,8 +527,8 @@ namespace CylaTo.UI
                 ZalreMex.Instance.LastSystemCommand = SystemCommand.FileOpen;
                 if (ofg.FileName != "")
                 {
-                    // The name is taken before loading, so it is kept even when the file turns out
-                    // to be invalid.
+                    // The name is taken before loading. A failed load clears it again, so the next
+                    // Save asks for a name instead of writing over the invalid file.
                     _saveFileName = ofg.FileName;
                     DisplayFilenameTitle();
 
@@ -536,6 +536,8 @@ namespace CylaTo.UI
                     // data is in memory.
                     if (ZalreMex.Instance.LoadFromFile(ofg.FileName) == false)
                     {
+                        _saveFileName = string.Empty;
+                        DisplayFilenameTitle();
                         MessageBox.Show("Invalied Data File", "Error",
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }

@@ -40,6 +40,7 @@ namespace CylaTo.Utils
             }
 
             vRgsKey.SetValue(KeyName, Data);
+            vRgsKey.Close();
         }
 
         #endregion
@@ -74,7 +75,9 @@ namespace CylaTo.Utils
             }
             else
             {
-                return Convert.ToString(Key.GetValue(keyName));
+                string value = Convert.ToString(Key.GetValue(keyName));
+                Key.Close();
+                return value;
             }
         }
 
