@@ -1346,10 +1346,10 @@ namespace CylaTo.Data
         {
             int idxPos = DataDefine.CHNAME + (_channelNumber - 1) * 11;
             int retVal = 0;
-            // The string is parsed before "0" is checked, so any string that cannot be parsed
+            // The string is parsed before zero is checked, so any string that cannot be parsed
             // throws even on the zero path.
             decimal freq =  Convert.ToDecimal(tone);
-            if (tone != "0")
+            if (freq != 0)
             {             
                 // The value stored is 4,032,000 / (16 * tone). For example, 62.0 gives 4,032,000 /
                 // 992 = 4064.5, which rounds to 4064 (banker's rounding), stored as bytes 0x0F,
