@@ -248,7 +248,7 @@ namespace CylaTo.UI
             this.MenuItemSaveAs.BackgroundImage = null;
             this.MenuItemSaveAs.Name = "MenuItemSaveAs";
             this.MenuItemSaveAs.ShortcutKeyDisplayString = null;
-            this.MenuItemSaveAs.Click += new System.EventHandler(this.SaveAsToolStripMenuItem_Click);
+            this.MenuItemSaveAs.Click += new System.EventHandler(this.MenuItemSaveAs_Click);
             // 
             // toolStripSeparator4
             // 
@@ -1557,7 +1557,7 @@ namespace CylaTo.UI
             this.saveAsToolStripMenuItem.BackgroundImage = null;
             this.saveAsToolStripMenuItem.Name = "saveAsToolStripMenuItem";
             this.saveAsToolStripMenuItem.ShortcutKeyDisplayString = null;
-            this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.saveAsToolStripMenuItem_Click_1);
+            this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.saveAsToolStripMenuItem_Click);
             // 
             // printDialog1
             // 

@@ -625,7 +625,7 @@ namespace CylaTo.UI
             }
         }
 
-        private void SaveAsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void MenuItemSaveAs_Click(object sender, EventArgs e)
         {
             // Clearing the name forces the dialog in SaveFile. If that dialog is cancelled, the
             // name stays empty.
@@ -1590,8 +1590,8 @@ namespace CylaTo.UI
             // "EP". A value with no member prints as digits. Those digits match none of the
             // prefixes below and land on ES, or they make Substring throw when the value is a
             // single digit.
-            string modelType = model.ToString().Substring(0, 2);
-            if (modelType.Equals(BaseModelType.EP.ToString(),
+            string baseModelName = model.ToString().Substring(0, 2);
+            if (baseModelName.Equals(BaseModelType.EP.ToString(),
                 StringComparison.OrdinalIgnoreCase))
             {
                 ZalreMex.Instance.BaseModel = BaseModelType.EP;
@@ -1603,7 +1603,7 @@ namespace CylaTo.UI
                 this.selcallDataToolStripMenuItem.ShortcutKeys = Keys.F9;
                 this.MenuItemSelcallData.ShortcutKeys = Keys.F9;
             }
-            else if (modelType.Equals(BaseModelType.TA.ToString(),
+            else if (baseModelName.Equals(BaseModelType.TA.ToString(),
                 StringComparison.OrdinalIgnoreCase))
             {
                 ZalreMex.Instance.BaseModel = BaseModelType.TA;
@@ -1612,7 +1612,7 @@ namespace CylaTo.UI
                 this.selcallDataToolStripMenuItem.ShortcutKeys = Keys.None;
                 this.MenuItemSelcallData.ShortcutKeys = Keys.None;
             }
-            else if (modelType.Equals(BaseModelType.EX.ToString(),
+            else if (baseModelName.Equals(BaseModelType.EX.ToString(),
                 StringComparison.OrdinalIgnoreCase))
             {
                 ZalreMex.Instance.BaseModel = BaseModelType.EX;
@@ -1621,7 +1621,7 @@ namespace CylaTo.UI
                 this.selcallDataToolStripMenuItem.ShortcutKeys = Keys.F9;
                 this.MenuItemSelcallData.ShortcutKeys = Keys.F9;
             }
-            else if (modelType.Equals(BaseModelType.IQ.ToString(),
+            else if (baseModelName.Equals(BaseModelType.IQ.ToString(),
                StringComparison.OrdinalIgnoreCase))
             {
                 ZalreMex.Instance.BaseModel = BaseModelType.IQ;
@@ -2093,20 +2093,20 @@ namespace CylaTo.UI
         {
             // Looks up ext under HKEY_CLASSES_ROOT. Its default value names the file type key, and
             // the default value of that key is the display name.
-            RegistryKey localKey = null;
-            RegistryKey musicKey = null;
+            RegistryKey rootKey = null;
+            RegistryKey subKey = null;
 
             string fileTypeName = "";
             try
             {
-                localKey = Registry.ClassesRoot;
-                musicKey = localKey.OpenSubKey(ext);
+                rootKey = Registry.ClassesRoot;
+                subKey = rootKey.OpenSubKey(ext);
                 // GetValue("", ext) returns ext when no default value is set, so equality with ext
                 // means no type is registered.
-                if (musicKey != null && (string)musicKey.GetValue("", ext) != ext)
+                if (subKey != null && (string)subKey.GetValue("", ext) != ext)
                 {
-                    musicKey = localKey.OpenSubKey((string)musicKey.GetValue("", ext));
-                    fileTypeName = (string)musicKey.GetValue("");
+                    subKey = rootKey.OpenSubKey((string)subKey.GetValue("", ext));
+                    fileTypeName = (string)subKey.GetValue("");
                 }
                 else
                 {
@@ -2119,8 +2119,8 @@ namespace CylaTo.UI
             finally
             {
                 // Both keys are closed on every way out, including when a lookup throws.
-                if (musicKey != null) musicKey.Close();
-                if (localKey != null) localKey.Close();
+                if (subKey != null) subKey.Close();
+                if (rootKey != null) rootKey.Close();
             }
         }
 
@@ -2228,9 +2228,9 @@ namespace CylaTo.UI
             this.SaveFile(sender, e);
         }
 
-        private void saveAsToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.SaveAsToolStripMenuItem_Click(sender, e);
+            this.MenuItemSaveAs_Click(sender, e);
         }
 
         /// <summary>
