@@ -512,18 +512,18 @@ namespace CylaTo.UI
 		// Delete Channel Data
 		public void Delete()
 		{
-			int ii = this.dataGridViewChannel.SelectedRows.Count;
-			if (ii > 0)
+			int selectedCount = this.dataGridViewChannel.SelectedRows.Count;
+			if (selectedCount > 0)
 			{
-				for (int i = 0; i < ii; i++)
+				for (int i = 0; i < selectedCount; i++)
 				{
-					// k is the 1-based channel number that RefreshList expects.
-					int k = this.dataGridViewChannel.SelectedRows[i].Index + 1;
+					// channel is the 1-based channel number that RefreshList expects.
+					int channel = this.dataGridViewChannel.SelectedRows[i].Index + 1;
 					ModelType modelType = ZalreMex.Instance.Model;
-					ZalreMex.Instance.Channels.Channel[k - 1].Enabled = false;
-					ZalreMex.Instance.Channels.Channel[k - 1].Clear(modelType);
+					ZalreMex.Instance.Channels.Channel[channel - 1].Enabled = false;
+					ZalreMex.Instance.Channels.Channel[channel - 1].Clear(modelType);
 					// Update to Refresh
-					RefreshList(k, k);
+					RefreshList(channel, channel);
 				}
 			}
 

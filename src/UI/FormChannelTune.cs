@@ -173,7 +173,7 @@ namespace CylaTo.UI
             resources.ApplyResources(this.ckbTxBpf, "ckbTxBpf");
             this.ckbTxBpf.Name = "ckbTxBpf";
             this.ckbTxBpf.UseVisualStyleBackColor = true;
-            this.ckbTxBpf.CheckedChanged += new System.EventHandler(this.ckbTxDaPort_CheckedChanged);
+            this.ckbTxBpf.CheckedChanged += new System.EventHandler(this.ckbTxBpf_CheckedChanged);
             // 
             // ckbRxPllPort
             // 
@@ -548,15 +548,14 @@ namespace CylaTo.UI
             {
                 // The label is i * 5000 / 255 truncated, followed by the raw index. For example,
                 // index 100 shows "1960mV:100". The stored byte is the index.
-                st = string.Format("{0:D}mV:{1:D}", (int)((5000.0 / 255) * (float)(i)), i);
+                st = string.Format("{0:D}mV:{1:D}", (int)((5000.0 / 255) * i), i);
                 cbLowPower.Items.Add(st);
                 cbMidPower.Items.Add(st);
                 cbHighPower.Items.Add(st);
                 cbRxBpf.Items.Add(st);
 
-                // The first argument is not used by the format. The item text is i - 128, so index
-                // 0 shows -128 and index 255 shows 127.
-                st = string.Format("{1:D}", (int)((5000.0 / 255) * (float)(i)), (i - 128));
+                // The item text is i - 128, so index 0 shows -128 and index 255 shows 127.
+                st = string.Format("{0:D}", i - 128);
                 cbSqRefN.Items.Add(st);
                 cbSqRefW.Items.Add(st);
             }
@@ -612,22 +611,22 @@ namespace CylaTo.UI
                 // example, channel 3 starts at TX_SAMPLEING + 18. Offset 3 of the block is never
                 // read or written here, so its value in the image is kept.
                 addr = DataDefine.TX_SAMPLEING + (_channel - 1) * 9;
-                cbLowPower.SelectedIndex = Convert.ToInt32(ZalreMex.Instance.Data[addr]);
-                cbMidPower.SelectedIndex = Convert.ToInt32(ZalreMex.Instance.Data[addr + 1]);
-                cbHighPower.SelectedIndex = Convert.ToInt32(ZalreMex.Instance.Data[addr + 2]);
+                cbLowPower.SelectedIndex = ZalreMex.Instance.Data[addr];
+                cbMidPower.SelectedIndex = ZalreMex.Instance.Data[addr + 1];
+                cbHighPower.SelectedIndex = ZalreMex.Instance.Data[addr + 2];
                 // Offsets 4 to 8 each pack two 4-bit indices, high nibble first. For example, 0x3A
                 // gives cbCTC1 = 3 and cbCTC0 = 10. Masking keeps every value in 0..15, within the
                 // 16 items of each list.
-                cbCTC1.SelectedIndex = Convert.ToInt32((ZalreMex.Instance.Data[addr + 4] & 0xF0) >> 4);
-                cbCTC0.SelectedIndex = Convert.ToInt32(ZalreMex.Instance.Data[addr + 4] & 0x0F);
-                cbCTC3.SelectedIndex = Convert.ToInt32((ZalreMex.Instance.Data[addr + 5] & 0xF0) >> 4);
-                cbCTC2.SelectedIndex = Convert.ToInt32(ZalreMex.Instance.Data[addr + 5] & 0x0F);
-                cbCTC5.SelectedIndex = Convert.ToInt32((ZalreMex.Instance.Data[addr + 6] & 0xF0) >> 4);
-                cbCTC4.SelectedIndex = Convert.ToInt32(ZalreMex.Instance.Data[addr + 6] & 0x0F);
-                cbCTC7.SelectedIndex = Convert.ToInt32((ZalreMex.Instance.Data[addr + 7] & 0xF0) >> 4);
-                cbCTC6.SelectedIndex = Convert.ToInt32(ZalreMex.Instance.Data[addr + 7] & 0x0F);
-                cbDCS.SelectedIndex = Convert.ToInt32((ZalreMex.Instance.Data[addr + 8] & 0xF0) >> 4);
-                cbAudioMode.SelectedIndex = Convert.ToInt32(ZalreMex.Instance.Data[addr + 8] & 0x0F);
+                cbCTC1.SelectedIndex = (ZalreMex.Instance.Data[addr + 4] & 0xF0) >> 4;
+                cbCTC0.SelectedIndex = ZalreMex.Instance.Data[addr + 4] & 0x0F;
+                cbCTC3.SelectedIndex = (ZalreMex.Instance.Data[addr + 5] & 0xF0) >> 4;
+                cbCTC2.SelectedIndex = ZalreMex.Instance.Data[addr + 5] & 0x0F;
+                cbCTC5.SelectedIndex = (ZalreMex.Instance.Data[addr + 6] & 0xF0) >> 4;
+                cbCTC4.SelectedIndex = ZalreMex.Instance.Data[addr + 6] & 0x0F;
+                cbCTC7.SelectedIndex = (ZalreMex.Instance.Data[addr + 7] & 0xF0) >> 4;
+                cbCTC6.SelectedIndex = ZalreMex.Instance.Data[addr + 7] & 0x0F;
+                cbDCS.SelectedIndex = (ZalreMex.Instance.Data[addr + 8] & 0xF0) >> 4;
+                cbAudioMode.SelectedIndex = ZalreMex.Instance.Data[addr + 8] & 0x0F;
 
                 // Each channel owns a 4-byte receive block. For example, channel 3 starts at
                 // RX_SAMPLEING + 8.
@@ -639,7 +638,7 @@ namespace CylaTo.UI
                 ckbTxPllPort.Checked = Convert.ToBoolean((ZalreMex.Instance.Data[addr] & 0x20) >> 5);
                 ckbTxBandPort.Checked = Convert.ToBoolean((ZalreMex.Instance.Data[addr] & 0x10) >> 4);
                 ckbTxBpf.Checked = Convert.ToBoolean((ZalreMex.Instance.Data[addr] & 0x08) >> 3);
-                cbRxBpf.SelectedIndex = Convert.ToInt32(ZalreMex.Instance.Data[addr + 1]);
+                cbRxBpf.SelectedIndex = ZalreMex.Instance.Data[addr + 1];
                 // The stored value is the list index, not its label. Index i is shown as i - 128.
                 cbSqRefN.SelectedIndex = DataCov.SignedByteToInt(ZalreMex.Instance.Data[addr + 2]);
                 cbSqRefW.SelectedIndex = DataCov.SignedByteToInt(ZalreMex.Instance.Data[addr + 3]);
@@ -755,7 +754,7 @@ namespace CylaTo.UI
         /// <summary>
         /// This reflects ckbTxBpf, which is bit 3, into labelTxDaPort.
         /// </summary>
-        private void ckbTxDaPort_CheckedChanged(object sender, EventArgs e)
+        private void ckbTxBpf_CheckedChanged(object sender, EventArgs e)
         {
             if (ckbTxBpf.Checked)
             {
@@ -792,7 +791,7 @@ namespace CylaTo.UI
             ckbRxBandPort_CheckedChanged(sender, e);
             ckbTxPllPort_CheckedChanged(sender, e);
             ckbTxBandPort_CheckedChanged(sender, e);
-            ckbTxDaPort_CheckedChanged(sender, e);
+            ckbTxBpf_CheckedChanged(sender, e);
         }
     }
 }

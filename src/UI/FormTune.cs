@@ -96,7 +96,7 @@ namespace CylaTo.UI
 
         private static string VoltageText(byte value)
         {
-            return string.Format("{0:D}mV:{1:D}", (int)((5000.0 / 255) * (float)(value)), value);
+            return string.Format("{0:D}mV:{1:D}", (int)((5000.0 / 255) * value), value);
         }
 
         #region Print
