@@ -418,7 +418,7 @@ namespace CylaTo.Data
         /// <returns></returns>
         public bool VerifyFreq(Decimal freq)
         {
-            if (Convert.ToDecimal(_minFreqLimit) <= freq & freq <= Convert.ToDecimal(_maxFreqLimit))
+            if (_minFreqLimit <= freq & freq <= _maxFreqLimit)
             {
                 return true;
             }
@@ -430,12 +430,12 @@ namespace CylaTo.Data
         /// </summary>
         private void ReverseRxMode()
         {
-            Decimal ch;
-            int k;
-            float ztmp1;
-            int ztmp3;
-            int ztmp4;
-            int ztmp5;
+            Decimal freq;
+            int stepCode;
+            float step;
+            int toneData;
+            int modeByte;
+            int bandByte;
             int modX = 64;
 
             // Each channel owns a 9-byte record at PLLRX; channel numbers are 1-based, so channel
@@ -443,11 +443,11 @@ namespace CylaTo.Data
             // selective call.
             int idxPos = DataDefine.PLLRX + (_channelNumber - 1) * 9;
 
-            ch = Convert.ToDecimal(_zalreMex[idxPos] & 0x7F);
+            freq = Convert.ToDecimal(_zalreMex[idxPos] & 0x7F);
             // A low-7-bit value of 127 or 119 in the first RX byte marks an empty RX slot. Band
             // and power then fall back to the model defaults instead of being read from the
             // record.
-            if (ch == 127 || ch == 119)
+            if (freq == 127 || freq == 119)
             {
                 rxFreq = new Decimal(0);
                 rxToneIndex = 0;
@@ -460,44 +460,44 @@ namespace CylaTo.Data
                 // Bits 5-6 of byte 0 select the RX step and multiplier. The RX encoder writes the
                 // same codes: 0x00 means 5000/64, 0x20 means 6250/64, 0x40 means 2500/128 and 0x60
                 // means 3125/128.
-                k = _zalreMex[idxPos] & 0x60; //freq step
-                switch (k)
+                stepCode = _zalreMex[idxPos] & 0x60; //freq step
+                switch (stepCode)
                 {
                     case 0x00:
-                        ztmp1 = 5000; modX = 64;
+                        step = 5000; modX = 64;
                         break;
                     case 0x20:
-                        ztmp1 = 6250; modX = 64;
+                        step = 6250; modX = 64;
                         break;
                     case 0x40:
-                        ztmp1 = 2500; modX = 128;
+                        step = 2500; modX = 128;
                         break;
                     case 0x60:
-                        ztmp1 = 3125; modX = 128;
+                        step = 3125; modX = 128;
                         break;
                     default:
-                        ztmp1 = 5000; modX = 64;
+                        step = 5000; modX = 64;
                         break;
                 }
 
                 // The frequency in Hz is ((byte0 & 7) * 256 + byte1) * step * modX + (byte2 >> 1)
                 // * step. For example, with 0x20, 0x90 and 0x0A this is 0x090 * 6250 * 64 + 5 *
                 // 6250 = 57,631,250 Hz before the IF offset is added.
-                ch = Convert.ToDecimal(7 & _zalreMex[idxPos]);
-                ch *= Convert.ToDecimal(256);
-                ch += Convert.ToDecimal(255 & _zalreMex[idxPos + 1]);
-                ch *= Convert.ToDecimal(ztmp1);
-                ch *= Convert.ToDecimal(modX);
-                ch += Convert.ToDecimal(255 & (_zalreMex[idxPos + 2] >> 1)) * Convert.ToDecimal(ztmp1);
+                freq = Convert.ToDecimal(7 & _zalreMex[idxPos]);
+                freq *= Convert.ToDecimal(256);
+                freq += Convert.ToDecimal(255 & _zalreMex[idxPos + 1]);
+                freq *= Convert.ToDecimal(step);
+                freq *= Convert.ToDecimal(modX);
+                freq += Convert.ToDecimal(255 & (_zalreMex[idxPos + 2] >> 1)) * Convert.ToDecimal(step);
 
                 // The IF offset is added back here because CompileRxMode subtracts it before
                 // encoding. The RX record therefore holds frequency minus IF.
-                ch += Convert.ToDecimal(_ifFreq);
+                freq += _ifFreq;
                 try
                 {
-                    if (VerifyFreq(Convert.ToDecimal(ch / 1000000)))
+                    if (VerifyFreq(freq / 1000000))
                     {
-                        rxFreq = ch / 1000000;
+                        rxFreq = freq / 1000000;
                     }
                     else
                     {
@@ -513,10 +513,10 @@ namespace CylaTo.Data
                     rxFreq = new Decimal(0);
                 }
 
-                ztmp3 = _zalreMex[idxPos + 3];
-                ztmp4 = _zalreMex[idxPos];
+                toneData = _zalreMex[idxPos + 3];
+                modeByte = _zalreMex[idxPos];
 
-                if (ztmp3 == 255)
+                if (toneData == 255)
                 {
                     rxToneIndex = 0;
                     rxInvert = SwitchType.Off;
@@ -526,9 +526,9 @@ namespace CylaTo.Data
                     // Either tone-byte bit 7 (DCS) or bit 7 of byte 0 (custom DCS) allows the
                     // invert bit 0x08 to be read. If neither is set, rxInvert keeps its previous
                     // value.
-                    if (((ztmp3 & 0x80) > 0) || DataCov.GetBit(_zalreMex[idxPos], (int)DataDefine.BIT7))
+                    if (((toneData & 0x80) > 0) || DataCov.GetBit(_zalreMex[idxPos], DataDefine.BIT7))
                     {
-                        if ((ztmp4 & 8) > 0)
+                        if ((modeByte & 8) > 0)
                         {
                             rxInvert = SwitchType.On;
                         }
@@ -538,12 +538,12 @@ namespace CylaTo.Data
                         }
                     }
 
-                    rxToneIndex = Tone_DataToIndex(ztmp3);
+                    rxToneIndex = Tone_DataToIndex(toneData);
                 }
 
                 // Bit 4 of byte 0 set means narrow band. It is written by CompileRxMode.
-                ztmp5 = _zalreMex[idxPos + 0];      // band                
-                if ((ztmp5 & 16) > 0)
+                bandByte = _zalreMex[idxPos + 0];      // band                
+                if ((bandByte & 16) > 0)
                 {
                     band = BandType.Narrow;
                 }
@@ -555,7 +555,7 @@ namespace CylaTo.Data
 
             // Bit 7 of RX byte 0 is the custom DCS flag. It is read even for empty slots and then
             // forced off whenever the RX frequency is 0.
-            CustomDSCEnabled = DataCov.GetBit(_zalreMex[idxPos], (int)DataDefine.BIT7);
+            CustomDSCEnabled = DataCov.GetBit(_zalreMex[idxPos], DataDefine.BIT7);
 
             if (rxFreq == 0)
             {
@@ -568,21 +568,21 @@ namespace CylaTo.Data
         /// </summary>
         private void ReverseTxMode()
         {
-            Decimal ch;
-            int k;
-            float ztmp1;
+            Decimal freq;
+            int stepCode;
+            float step;
             int modX = 64;
-            int ztmp3;
-            int ztmp4;
-            int ztmp5;
+            int toneData;
+            int modeByte;
+            int powerBits;
             int idxPos = DataDefine.PLLRX + (_channelNumber - 1) * 9;
 
             //========================
             // TX Frequency
-            ch = Convert.ToDecimal(_zalreMex[idxPos + 4] & 0x7F);
+            freq = Convert.ToDecimal(_zalreMex[idxPos + 4] & 0x7F);
             // TX uses the same empty markers as RX. An empty TX slot also resets power, because
             // power lives in the TX byte.
-            if (ch == 127 || ch == 119)
+            if (freq == 127 || freq == 119)
             {
                 txFreq = new Decimal(0);
                 txToneIndex = 0;
@@ -593,38 +593,38 @@ namespace CylaTo.Data
 
             // The TX step code uses bits 4-5 and a different code order from RX: 0x10 means 2500
             // and 0x20 means 6250. Bits 6-7 are left free for power.
-            k = (_zalreMex[idxPos + 4] & 0x30);
-            switch (k)
+            stepCode = (_zalreMex[idxPos + 4] & 0x30);
+            switch (stepCode)
             {
                 case 0x00:
-                    ztmp1 = 5000; modX = 64;
+                    step = 5000; modX = 64;
                     break;
                 case 0x20:
-                    ztmp1 = 6250; modX = 64;
+                    step = 6250; modX = 64;
                     break;
                 case 0x10:
-                    ztmp1 = 2500; modX = 128;
+                    step = 2500; modX = 128;
                     break;
                 case 0x30:
-                    ztmp1 = 3125; modX = 128;
+                    step = 3125; modX = 128;
                     break;
                 default:
-                    ztmp1 = 5000; modX = 64;
+                    step = 5000; modX = 64;
                     break;
             }
-            ch = Convert.ToDecimal(7 & _zalreMex[idxPos + 4]);
-            ch *= Convert.ToDecimal(256);
-            ch += Convert.ToDecimal(255 & _zalreMex[idxPos + 5]);
-            ch *= Convert.ToDecimal(ztmp1);
-            ch *= Convert.ToDecimal(modX);
+            freq = Convert.ToDecimal(7 & _zalreMex[idxPos + 4]);
+            freq *= Convert.ToDecimal(256);
+            freq += Convert.ToDecimal(255 & _zalreMex[idxPos + 5]);
+            freq *= Convert.ToDecimal(step);
+            freq *= Convert.ToDecimal(modX);
             // TX applies no IF offset, unlike RX.
-            ch += Convert.ToDecimal(255 & (_zalreMex[idxPos + 6] >> 1)) * Convert.ToDecimal(ztmp1);
+            freq += Convert.ToDecimal(255 & (_zalreMex[idxPos + 6] >> 1)) * Convert.ToDecimal(step);
 
             try
             {
-                if (VerifyFreq(Convert.ToDecimal(ch / 1000000)))
+                if (VerifyFreq(freq / 1000000))
                 {
-                    txFreq = ch / 1000000;
+                    txFreq = freq / 1000000;
                 }
                 else
                 {
@@ -638,10 +638,10 @@ namespace CylaTo.Data
 
             //========================
             // TX CTCSS/DCS
-            ztmp3 = _zalreMex[idxPos + 7];
-            ztmp4 = _zalreMex[idxPos + 4];
+            toneData = _zalreMex[idxPos + 7];
+            modeByte = _zalreMex[idxPos + 4];
 
-            if (ztmp3 == 255)
+            if (toneData == 255)
             {
                 txToneIndex = 0;
                 txInvert = SwitchType.Off;
@@ -650,9 +650,9 @@ namespace CylaTo.Data
             {
                 // Only a DCS tone code (bit 7 set) lets the invert bit be read. Unlike RX, the
                 // custom DCS flag is not consulted here.
-                if ((ztmp3 & 0x80) > 0)    //判斷最高位是1還是0         
+                if ((toneData & 0x80) > 0)    //判斷最高位是1還是0         
                 {
-                    if ((ztmp4 & 8) > 0) //判斷第4位是1還是0
+                    if ((modeByte & 8) > 0) //判斷第4位是1還是0
                     {
                         txInvert = SwitchType.On;
                     }
@@ -662,21 +662,21 @@ namespace CylaTo.Data
                     }
                 }
 
-                txToneIndex = Tone_DataToIndex(ztmp3);
+                txToneIndex = Tone_DataToIndex(toneData);
             }
 
             //========================
             // Power 
-            ztmp5 = _zalreMex[idxPos + 4] & 0xC0;       // Power                
-            if (ztmp5 == 0)
+            powerBits = _zalreMex[idxPos + 4] & 0xC0;       // Power                
+            if (powerBits == 0)
             {
                 power = PowerType.Low;
             }
-            else if (ztmp5 == 0x40)
+            else if (powerBits == 0x40)
             {
                 power = PowerType.Mid;
             }
-            else if (ztmp5 == 0x80 )
+            else if (powerBits == 0x80 )
             {
                 power = PowerType.High;
             }
@@ -689,7 +689,7 @@ namespace CylaTo.Data
         {
             //無法判斷0999的狀況   
             int idxPos = DataDefine.CHSIGDATA + (_channelNumber - 1) * 9;
-            selCall = Convert.ToInt16(_zalreMex[idxPos]);
+            selCall = _zalreMex[idxPos];
         }
 
         /// <summary>
@@ -711,7 +711,7 @@ namespace CylaTo.Data
                 bool isModelWR900 = false;
                 // A nonzero byte at MODEL_DEVIDE selects the alternate name encoding passed to
                 // ChannelAlias.
-                if(_zalreMex[DataDefine.MODEL_DEVIDE] != (byte)0)
+                if(_zalreMex[DataDefine.MODEL_DEVIDE] != 0)
                 {
                     isModelWR900 = true;
                 }
@@ -727,9 +727,9 @@ namespace CylaTo.Data
 
             // The flag tables pack eight channels per byte, indexed by the channel number itself
             // rather than the number minus 1. For example, channel 10 maps to byte 1, bit 2.
-            int modflag = _channelNumber / 8;
-            int divflag = _channelNumber % 8;
-            if (Map.BitRead(_zalreMex[DataDefine.SCANFLAG + modflag], divflag))
+            int byteIndex = _channelNumber / 8;
+            int bitIndex = _channelNumber % 8;
+            if (Map.BitRead(_zalreMex[DataDefine.SCANFLAG + byteIndex], bitIndex))
             {
                 scan = SwitchType.On;
             }
@@ -747,13 +747,13 @@ namespace CylaTo.Data
         {
             int idxPos = DataDefine.PLLRX + (_channelNumber - 1) * 9;
 
-            int ztmp1, ztmp2, ztmp3;
-            Decimal ztmp4;
+            int modeByte, divLow, remainder;
+            Decimal steps;
             int modX = 64, divX;
-            int ztmp5;
+            int powerBits;
             int newfreq_step = System.Convert.ToInt32(_freqStep);
             int newStep = 0;
-            int toneChange = System.Convert.ToInt32(txToneIndex);
+            int toneData = txToneIndex;
 
             // The frequency is handled in Hz. A frequency of 0 or below (including the -1
             // out-of-range marker) writes the empty pattern.
@@ -789,76 +789,76 @@ namespace CylaTo.Data
                 //===================
                 // Freq
 
-                ztmp4 = Convert.ToDecimal(chanFreq);
-                ztmp4 /= Convert.ToDecimal(newStep);
-                ztmp4 /= Convert.ToDecimal(modX);
-                divX = (int)ztmp4;
+                steps = chanFreq;
+                steps /= Convert.ToDecimal(newStep);
+                steps /= Convert.ToDecimal(modX);
+                divX = (int)steps;
                 switch (newStep)
                 {
                     case 5000:
-                        ztmp1 = 0x00;
+                        modeByte = 0x00;
                         break;
                     case 6250:
-                        ztmp1 = 0x20;
+                        modeByte = 0x20;
                         break;
                     case 2500:
-                        ztmp1 = 0x10;
+                        modeByte = 0x10;
                         break;
                     case 3125:
-                        ztmp1 = 0x30;
+                        modeByte = 0x30;
                         break;
                     default:
-                        ztmp1 = 0x00;
+                        modeByte = 0x00;
                         break;
                 }
-                ztmp1 |= divX / 256 & 7;
+                modeByte |= divX / 256 & 7;
 
-                ztmp5 = 0;
+                powerBits = 0;
                 switch (power)
                 {
                     case PowerType.Low:
-                        ztmp5 = 0;
+                        powerBits = 0;
                         break;
                     case PowerType.Mid:
-                        ztmp5 = 0x40;
+                        powerBits = 0x40;
                         break;
                     case PowerType.High:
-                        ztmp5 = 0x80;
+                        powerBits = 0x80;
                         break;
                     default:
-                        ztmp5 = 0;
+                        powerBits = 0;
                         break;
                 }
-                ztmp1 |= ztmp5; //Power
-                ztmp2 = (divX & 0xFF);
+                modeByte |= powerBits; //Power
+                divLow = (divX & 0xFF);
                 // The fraction left after truncation, times modX, gives the remainder in steps.
                 // For example, 57,631,250 / 6250 / 64 = 144.078125, so the remainder is 0.078125 *
                 // 64 = 5.
-                ztmp3 = (int)((ztmp4 - (Decimal)divX) * (Decimal)modX);   
-                toneChange = Tone_IndexToData(txToneIndex);
+                remainder = (int)((steps - (Decimal)divX) * (Decimal)modX);   
+                toneData = Tone_IndexToData(txToneIndex);
 
                 // The invert bit is stored only for DCS tone codes (above 99) or custom DCS, and
                 // only when invert is on.
-                if (((toneChange > 99) || CustomDSCEnabled) &&
+                if (((toneData > 99) || CustomDSCEnabled) &&
                     (txInvert == SwitchType.On))
                 {
-                    ztmp1 |= 0x08;
+                    modeByte |= 0x08;
                 }
             }
             else
             {
                 // 255 in every byte is the empty pattern. After masking it reads back as 127,
                 // which ReverseTxMode treats as empty.
-                ztmp1 = 255;
-                ztmp2 = 255;
-                ztmp3 = 255;
-                toneChange = 0;
+                modeByte = 255;
+                divLow = 255;
+                remainder = 255;
+                toneData = 0;
             }
 
-            _zalreMex[idxPos + 4] = Convert.ToByte(ztmp1 & 255);
-            _zalreMex[idxPos + 5] = Convert.ToByte(ztmp2 & 255);
-            _zalreMex[idxPos + 6] = Convert.ToByte((ztmp3 << 1) & 0xFE);
-            _zalreMex[idxPos + 7] = Convert.ToByte(toneChange & 255);
+            _zalreMex[idxPos + 4] = Convert.ToByte(modeByte & 255);
+            _zalreMex[idxPos + 5] = Convert.ToByte(divLow & 255);
+            _zalreMex[idxPos + 6] = Convert.ToByte((remainder << 1) & 0xFE);
+            _zalreMex[idxPos + 7] = Convert.ToByte(toneData & 255);
         }
 
         /// <summary>
@@ -866,33 +866,33 @@ namespace CylaTo.Data
         /// </summary>
         public void CompileRxMode()
         {
-            int tmp1, tmp2, tmp3;
-            Decimal tmp4;
+            int modeByte, divLow, remainder;
+            Decimal steps;
             int modX = 64, divX;
-            int toneChange;
+            int toneData;
             int idxPos = DataDefine.PLLRX + (_channelNumber - 1) * 9;
 
             int newfreq_step = System.Convert.ToInt32(_freqStep);
             int newStep = 0;
-            toneChange = 0;
+            toneData = 0;
 
             // RX encoding mirrors TX. The only differences are the subtracted IF offset, the
             // 0x40/0x60 step codes and the narrow-band bit in place of power.
-            Decimal tmp_chanFreq = rxFreq * 1000 * 1000;
+            Decimal chanFreq = rxFreq * 1000 * 1000;
 
-            if (tmp_chanFreq > 0)
+            if (chanFreq > 0)
             {
-                if (tmp_chanFreq % 6250 == 0)
+                if (chanFreq % 6250 == 0)
                 {
                     newStep = 6250;
                     modX = 64;
                 }
-                else if (tmp_chanFreq % 5000 == 0)
+                else if (chanFreq % 5000 == 0)
                 {
                     newStep = 5000;
                     modX = 64;
                 }
-                else if (tmp_chanFreq % 3125 == 0)
+                else if (chanFreq % 3125 == 0)
                 {
                     newStep = 3125;
                     modX = 128;
@@ -903,63 +903,63 @@ namespace CylaTo.Data
                     modX = 128;
                 }
 
-                tmp4 = Convert.ToDecimal(tmp_chanFreq);
-                tmp4 -= Convert.ToDecimal(_ifFreq);
-                tmp4 /= Convert.ToDecimal(newStep);
-                tmp4 /= Convert.ToDecimal(modX);
-                divX = (int)tmp4;
+                steps = chanFreq;
+                steps -= _ifFreq;
+                steps /= Convert.ToDecimal(newStep);
+                steps /= Convert.ToDecimal(modX);
+                divX = (int)steps;
 
                 switch (newStep)
                 {
                     case 5000:
-                        tmp1 = 0x00;
+                        modeByte = 0x00;
                         break;
                     case 6250:
-                        tmp1 = 0x20;
+                        modeByte = 0x20;
                         break;
                     case 2500:
-                        tmp1 = 0x40;
+                        modeByte = 0x40;
                         break;
                     case 3125:
-                        tmp1 = 0x60;
+                        modeByte = 0x60;
                         break;
                     default:
-                        tmp1 = 0x00;
+                        modeByte = 0x00;
                         break;
                 }
-                tmp1 |= divX / 256 & 7;
+                modeByte |= divX / 256 & 7;
 
                 if (band == BandType.Narrow)
                 {
-                    tmp1 |= 0x10;
+                    modeByte |= 0x10;
                 }
                    
-                tmp2 = (divX & 0xFF);
-                tmp3 = (int)((tmp4 - (Decimal)divX) * (Decimal)modX);
-                toneChange = Tone_IndexToData(rxToneIndex);
+                divLow = (divX & 0xFF);
+                remainder = (int)((steps - (Decimal)divX) * (Decimal)modX);
+                toneData = Tone_IndexToData(rxToneIndex);
 
-                if (((toneChange > 99) || CustomDSCEnabled) &&
+                if (((toneData > 99) || CustomDSCEnabled) &&
                     (rxInvert == SwitchType.On))
-                    tmp1 |= 0x08;
+                    modeByte |= 0x08;
             }
             else
             {
-                tmp1 = 255;
-                tmp2 = 255;
-                tmp3 = 255;
-                toneChange = 0;
+                modeByte = 255;
+                divLow = 255;
+                remainder = 255;
+                toneData = 0;
             }
             
             // The mask keeps bit 7 clear so that the custom DCS flag can be set separately below.
             // For an empty slot this turns 255 into 127, the empty marker.
-            _zalreMex[idxPos + 0] = Convert.ToByte(tmp1 & 0x7F);
-            _zalreMex[idxPos + 1] = Convert.ToByte(tmp2 & 255);
-            _zalreMex[idxPos + 2] = Convert.ToByte((tmp3 << 1) & 0xFE);
-            _zalreMex[idxPos + 3] = Convert.ToByte(toneChange & 255);
+            _zalreMex[idxPos + 0] = Convert.ToByte(modeByte & 0x7F);
+            _zalreMex[idxPos + 1] = Convert.ToByte(divLow & 255);
+            _zalreMex[idxPos + 2] = Convert.ToByte((remainder << 1) & 0xFE);
+            _zalreMex[idxPos + 3] = Convert.ToByte(toneData & 255);
 
 
             // This must run after byte 0 is written, or the 0x7F mask above would clear the flag.
-            DataCov.SetBit(ref _zalreMex[idxPos], (int)DataDefine.BIT7, CustomDSCEnabled);
+            DataCov.SetBit(ref _zalreMex[idxPos], DataDefine.BIT7, CustomDSCEnabled);
          }
 
         /// <summary>
@@ -978,7 +978,7 @@ namespace CylaTo.Data
             }
             else
             {
-                if (selCall != (int)255)       // Index 0 : Blank
+                if (selCall != 255)       // Index 0 : Blank
                 {
                     _zalreMex[idxPos + 8] = Convert.ToByte(selCall - 1);
                 }
@@ -1045,7 +1045,7 @@ namespace CylaTo.Data
                 }
 
                 bool isModelWR900 = false;
-                if (_zalreMex[DataDefine.MODEL_DEVIDE] != (byte)0)
+                if (_zalreMex[DataDefine.MODEL_DEVIDE] != 0)
                 {
                     isModelWR900 = true;
                 }
@@ -1088,7 +1088,7 @@ namespace CylaTo.Data
                 byte[] bytes = new byte[14];
                 for (int i = 0; i < bytes.Length; i++)
                 {
-                    bytes[i] = (byte)(36);
+                    bytes[i] = 36;
                 }
 
                 if (_baseModel == BaseModelType.IQ && _channelNumber <= 127)
@@ -1102,7 +1102,7 @@ namespace CylaTo.Data
                 }
 
                 bool isModelWR900 = false;
-                if (_zalreMex[DataDefine.MODEL_DEVIDE] != (byte)0)
+                if (_zalreMex[DataDefine.MODEL_DEVIDE] != 0)
                 {
                     isModelWR900 = true;
                 }
@@ -1115,9 +1115,9 @@ namespace CylaTo.Data
         /// </summary>
         private void GetScanFlag()
         { 
-            int modflag = _channelNumber / 8;
-            int divflag = _channelNumber % 8;
-            if (!Map.BitRead(_zalreMex[DataDefine.SCANFLAG + modflag], divflag))
+            int byteIndex = _channelNumber / 8;
+            int bitIndex = _channelNumber % 8;
+            if (!Map.BitRead(_zalreMex[DataDefine.SCANFLAG + byteIndex], bitIndex))
             {
                 scan = SwitchType.Off;
             }
@@ -1132,25 +1132,25 @@ namespace CylaTo.Data
         /// </summary>
         private void SetScanFlag()
         {
-            int modflag = _channelNumber / 8;
-            int divflag = _channelNumber % 8;
+            int byteIndex = _channelNumber / 8;
+            int bitIndex = _channelNumber % 8;
             
 
             if (scan == SwitchType.Off)
             {
-                _zalreMex[DataDefine.SCANFLAG + modflag] = Map.BitEdit(_zalreMex[DataDefine.SCANFLAG + modflag], divflag, false);
+                _zalreMex[DataDefine.SCANFLAG + byteIndex] = Map.BitEdit(_zalreMex[DataDefine.SCANFLAG + byteIndex], bitIndex, false);
             }
             else
             {
-                _zalreMex[DataDefine.SCANFLAG + modflag] = Map.BitEdit(_zalreMex[DataDefine.SCANFLAG + modflag], divflag, true);
+                _zalreMex[DataDefine.SCANFLAG + byteIndex] = Map.BitEdit(_zalreMex[DataDefine.SCANFLAG + byteIndex], bitIndex, true);
             }
         }
 
         private void GetMonitorFlag()
         {
-            int modflag = _channelNumber / 8;
-            int divflag = _channelNumber % 8;
-            if (!Map.BitRead(_zalreMex[DataDefine.MONITORFLAG + modflag], divflag))
+            int byteIndex = _channelNumber / 8;
+            int bitIndex = _channelNumber % 8;
+            if (!Map.BitRead(_zalreMex[DataDefine.MONITORFLAG + byteIndex], bitIndex))
             {
                 monitor = SwitchType.Off;
             }
@@ -1162,23 +1162,23 @@ namespace CylaTo.Data
 
         private void SetMonitorFlag()
         {
-            int modflag = _channelNumber / 8;
-            int divflag = _channelNumber % 8;
+            int byteIndex = _channelNumber / 8;
+            int bitIndex = _channelNumber % 8;
 
             if (monitor == SwitchType.Off)
             {
-                _zalreMex[DataDefine.MONITORFLAG + modflag] = Map.BitEdit(_zalreMex[DataDefine.MONITORFLAG + modflag], divflag, false);
+                _zalreMex[DataDefine.MONITORFLAG + byteIndex] = Map.BitEdit(_zalreMex[DataDefine.MONITORFLAG + byteIndex], bitIndex, false);
             }
             else
             {
-                _zalreMex[DataDefine.MONITORFLAG + modflag] = Map.BitEdit(_zalreMex[DataDefine.MONITORFLAG + modflag], divflag, true);
+                _zalreMex[DataDefine.MONITORFLAG + byteIndex] = Map.BitEdit(_zalreMex[DataDefine.MONITORFLAG + byteIndex], bitIndex, true);
             }
         }
         private void GetScrambleFlag()
         {
-            int modflag = _channelNumber / 8;
-            int divflag = _channelNumber % 8;
-            if (!Map.BitRead(_zalreMex[DataDefine.SCRAMBLEFLAG + modflag], divflag))
+            int byteIndex = _channelNumber / 8;
+            int bitIndex = _channelNumber % 8;
+            if (!Map.BitRead(_zalreMex[DataDefine.SCRAMBLEFLAG + byteIndex], bitIndex))
             {
                 scramble = SwitchType.Off;
             }
@@ -1190,24 +1190,24 @@ namespace CylaTo.Data
 
         private void SetScrambleFlag()
         {
-            int modflag = _channelNumber / 8;
-            int divflag = _channelNumber % 8;
+            int byteIndex = _channelNumber / 8;
+            int bitIndex = _channelNumber % 8;
 
             if (scramble == SwitchType.Off)
             {
-                _zalreMex[DataDefine.SCRAMBLEFLAG + modflag] = Map.BitEdit(_zalreMex[DataDefine.SCRAMBLEFLAG + modflag], divflag, false);
+                _zalreMex[DataDefine.SCRAMBLEFLAG + byteIndex] = Map.BitEdit(_zalreMex[DataDefine.SCRAMBLEFLAG + byteIndex], bitIndex, false);
             }
             else
             {
-                _zalreMex[DataDefine.SCRAMBLEFLAG + modflag] = Map.BitEdit(_zalreMex[DataDefine.SCRAMBLEFLAG + modflag], divflag, true);
+                _zalreMex[DataDefine.SCRAMBLEFLAG + byteIndex] = Map.BitEdit(_zalreMex[DataDefine.SCRAMBLEFLAG + byteIndex], bitIndex, true);
             }
         }
 
         private void GetBcloFlag()
         {
-            int modflag = _channelNumber / 8;
-            int divflag = _channelNumber % 8;
-            if (!Map.BitRead(_zalreMex[DataDefine.BCLOFLAG + modflag], divflag))
+            int byteIndex = _channelNumber / 8;
+            int bitIndex = _channelNumber % 8;
+            if (!Map.BitRead(_zalreMex[DataDefine.BCLOFLAG + byteIndex], bitIndex))
             {
                 bclo = SwitchType.Off;
             }
@@ -1219,16 +1219,16 @@ namespace CylaTo.Data
 
         private void SetBcloFlag()
         {
-            int modflag = _channelNumber / 8;
-            int divflag = _channelNumber % 8;
+            int byteIndex = _channelNumber / 8;
+            int bitIndex = _channelNumber % 8;
 
             if (bclo == SwitchType.Off)
             {
-                _zalreMex[DataDefine.BCLOFLAG + modflag] = Map.BitEdit(_zalreMex[DataDefine.BCLOFLAG + modflag], divflag, false);
+                _zalreMex[DataDefine.BCLOFLAG + byteIndex] = Map.BitEdit(_zalreMex[DataDefine.BCLOFLAG + byteIndex], bitIndex, false);
             }
             else
             {
-                _zalreMex[DataDefine.BCLOFLAG + modflag] = Map.BitEdit(_zalreMex[DataDefine.BCLOFLAG + modflag], divflag, true);
+                _zalreMex[DataDefine.BCLOFLAG + byteIndex] = Map.BitEdit(_zalreMex[DataDefine.BCLOFLAG + byteIndex], bitIndex, true);
             }
         }
 
@@ -1237,7 +1237,7 @@ namespace CylaTo.Data
             int idxPos = DataDefine.CHNAME + (_channelNumber - 1) * 11;
             // Bit 7 of name byte 9 selects the custom tone kind, set means DCS. It shares that
             // byte with the high part of the custom tone value.
-            if (DataCov.GetBit(_zalreMex[idxPos + 9], (int)DataDefine.BIT7))
+            if (DataCov.GetBit(_zalreMex[idxPos + 9], DataDefine.BIT7))
             {
                 return CustomToneType.DCS;
             }
@@ -1252,11 +1252,11 @@ namespace CylaTo.Data
             int idxPos = DataDefine.CHNAME + (_channelNumber - 1) * 11;
             if (type == CustomToneType.CTC)
             {
-                DataCov.SetBit(ref _zalreMex[idxPos + 9], (int)DataDefine.BIT7, false);
+                DataCov.SetBit(ref _zalreMex[idxPos + 9], DataDefine.BIT7, false);
             }
             else
             {
-                DataCov.SetBit(ref _zalreMex[idxPos + 9], (int)DataDefine.BIT7, true);
+                DataCov.SetBit(ref _zalreMex[idxPos + 9], DataDefine.BIT7, true);
             }
         }
 
@@ -1268,15 +1268,15 @@ namespace CylaTo.Data
             // flag tables.
             StartPosition = DataDefine.CHANFLAG + _channelNumber / 8;
 
-            DataCov.SetBit(ref _zalreMex[StartPosition], Convert.ToInt32(_channelNumber % 8), enabled);
+            DataCov.SetBit(ref _zalreMex[StartPosition], _channelNumber % 8, enabled);
         }
 
         private void GetEnabled()
         {
-            int modflag = _channelNumber / 8;
-            int divflag = _channelNumber % 8;
+            int byteIndex = _channelNumber / 8;
+            int bitIndex = _channelNumber % 8;
 
-            if (!Map.BitRead(_zalreMex[DataDefine.CHANFLAG + modflag], divflag))
+            if (!Map.BitRead(_zalreMex[DataDefine.CHANFLAG + byteIndex], bitIndex))
             {
                 enabled = false;
             }
@@ -1335,7 +1335,7 @@ namespace CylaTo.Data
             // A nonzero DCS value also sets the selector to DCS. Zero writes 0 to byte 9, so the
             // selector is cleared as well.
             if (value > 0)
-                DataCov.SetBit(ref _zalreMex[idxPos + 9], (int)DataDefine.BIT7, true);
+                DataCov.SetBit(ref _zalreMex[idxPos + 9], DataDefine.BIT7, true);
         }
 
         /// <summary>
@@ -1354,7 +1354,7 @@ namespace CylaTo.Data
                 // The value stored is 4,032,000 / (16 * tone). For example, 62.0 gives 4,032,000 /
                 // 992 = 4064.5, which rounds to 4064 (banker's rounding), stored as bytes 0x0F,
                 // 0xE0.
-                retVal = Convert.ToInt32(Math.Round(Convert.ToDecimal(Convert.ToDecimal(4032000) / (Convert.ToDecimal(16) * freq)), 0));
+                retVal = Convert.ToInt32(Math.Round(Convert.ToDecimal(4032000) / (Convert.ToDecimal(16) * freq), 0));
                 _zalreMex[idxPos + 9] = Convert.ToByte((retVal >> 8) & 0xFF);
                 _zalreMex[idxPos + 10] = Convert.ToByte(retVal & 0xFF);
             }
@@ -1374,7 +1374,7 @@ namespace CylaTo.Data
             // Byte 9 is taken whole, including the DCS selector bit 7, so a value with that bit
             // set reads as a very low tone. A value of 0 returns "0".
             num = ((_zalreMex[idxPos + 9] << 8) | (_zalreMex[idxPos + 10] & 0xFF));
-            if (num != (int)0x00)
+            if (num != 0x00)
             {
                 // This reverses the encoder to one decimal place. For example, 4064 gives
                 // 4,032,000 / 65,024 = 62.0.
@@ -1418,33 +1418,33 @@ namespace CylaTo.Data
             // Table entries begin with three characters. "Off" becomes 0, 1-99 store the index
             // itself, and larger numbers store (n - 100) + 128, so the value has bit 7 set. An
             // index past the end of the table yields 0.
-            string retData = DataDefine.toneIndexTable[ToneIndex].Substring(0, 3);
-            if (retData == "Off")
+            string numberText = DataDefine.toneIndexTable[ToneIndex].Substring(0, 3);
+            if (numberText == "Off")
             {
                 ToneData = 0;
             }
-            else if (Convert.ToInt32(retData) > 0 && Convert.ToInt32(retData) <= 99)
+            else if (Convert.ToInt32(numberText) > 0 && Convert.ToInt32(numberText) <= 99)
             {
                 ToneData = ToneIndex;
             }
             else
             {
                 // For example, a table entry beginning "123" is stored as 151.
-                ToneData = Convert.ToInt32(retData) - 100 + 128;
+                ToneData = Convert.ToInt32(numberText) - 100 + 128;
             }
             return ToneData;
         }
         private int Tone_DataToIndex(int ToneData)
         {
-            int ToneIndex = 0, TmpIdx2 = 0, i = 0;          
+            int ToneIndex = 0, DcsNumber = 0, i = 0;          
             // Codes of 128 and above are searched in the table by their three-digit number. If
             // none matches, the index is 0. Codes below 128 are used directly as the index.
             if (ToneData >= 128)
             {
-                TmpIdx2 = ToneData - 128 + 100;
-                foreach (string ResultCheck in DataDefine.toneIndexTable)
+                DcsNumber = ToneData - 128 + 100;
+                foreach (string Entry in DataDefine.toneIndexTable)
                 {
-                    if (((ResultCheck != "Off") && (TmpIdx2 == Convert.ToInt32(ResultCheck.Substring(0, 3)))))
+                    if (((Entry != "Off") && (DcsNumber == Convert.ToInt32(Entry.Substring(0, 3)))))
                     {
                         ToneIndex = i;
                         break;

@@ -72,23 +72,23 @@ namespace CylaTo.Data
         /// </summary>
         public static byte[] Complie(string data, bool upperCase, bool supportKorean)
         {
-            byte[] buffer1;
+            byte[] encoded;
             int i;
 
             if (data.Length <= 0)
             {
-                buffer1 = new byte[14];
+                encoded = new byte[14];
                 for (i = 0; i < 14; i++)
                 {
-                    System.Buffer.SetByte(buffer1, i, 36);
+                    System.Buffer.SetByte(encoded, i, 36);
                 }
-                return buffer1;
+                return encoded;
             }
 
-            buffer1 = new byte[14];
+            encoded = new byte[14];
             for (int m = 0; m < 14; m++)
             {
-                System.Buffer.SetByte(buffer1, m, 36);
+                System.Buffer.SetByte(encoded, m, 36);
             }
 
             if (upperCase)
@@ -101,12 +101,11 @@ namespace CylaTo.Data
                     int j = 0;
                     foreach (char ch in data.ToCharArray())
                     {
-                        char tmp = ch;
                         for (int l = 0; l < DataDefine.ableCharTable.Length; l++)
                         {
-                            if (tmp == DataDefine.ableCharTable[l])
+                            if (ch == DataDefine.ableCharTable[l])
                             {
-                                buffer1[j] = (byte)l;
+                                encoded[j] = (byte)l;
                                 break;
                             }
                         }
@@ -114,24 +113,24 @@ namespace CylaTo.Data
                     }
                     // Each character takes one byte. With 14 or more characters this index is past
                     // the buffer, which throws and leads to the length message.
-                    buffer1[j] = 36;
+                    encoded[j] = 36;
                 }
                 else
                 {
                     // Korean mode converts to combination bytes and then maps only the single-byte
                     // characters to their IQ table index.
-                    byte[] bb = HanCodeConv.GetCombinationBytes(data);
+                    byte[] combined = HanCodeConv.GetCombinationBytes(data);
 
                     i = 0;
                     do
                     {
-                        if (bb[i] < 128)
+                        if (combined[i] < 128)
                         {
                             for (int l = 0; l < DataDefine.ableCharTableIQ.Length; l++)
                             {
-                                if (bb[i] == DataDefine.ableCharTableIQ[l])
+                                if (combined[i] == DataDefine.ableCharTableIQ[l])
                                 {
-                                    bb[i] = (byte)(l);
+                                    combined[i] = (byte)(l);
                                     break;
                                 }
                             }
@@ -140,10 +139,10 @@ namespace CylaTo.Data
                         else
                             i = i + 2;
                     }
-                    while ((i < bb.Length));
+                    while ((i < combined.Length));
 
                     // More than 14 combination bytes throws here and falls into the catch.
-                    Buffer.BlockCopy(bb, 0, buffer1, 0, bb.Length);
+                    Buffer.BlockCopy(combined, 0, encoded, 0, combined.Length);
                 }
             }
             catch
@@ -155,7 +154,7 @@ namespace CylaTo.Data
                     MessageBox.Show("해당 모델의 메시지는 한글7자, 영문/숫자 14자 입니다.");
             }
 
-            return buffer1;
+            return encoded;
         }
     }
 }

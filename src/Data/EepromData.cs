@@ -21,7 +21,7 @@ namespace CylaTo.Data
         decimal _maxFreqLimit = DataDefine.TUNE100START + DataDefine.TUNE100SPEN * 32;
         decimal _freqStep = DataDefine.TUNE100SPEN;
         decimal _ifFreq = 21400000;
-        int _maxCH = 256;
+        int _maxCH = DataDefine.CHANNEL_COUNT;
 
         ModelType _model = ModelType.EP100;
         private BaseModelType _baseModel;
@@ -1023,12 +1023,12 @@ namespace CylaTo.Data
         {
             using (FileStream fs = new FileStream(filename, FileMode.Open))
             {
-                byte[] test = new byte[5];
-                test[0] = Convert.ToByte('E');
-                test[1] = Convert.ToByte('T');
-                test[2] = Convert.ToByte('P');
-                test[3] = Convert.ToByte('0');
-                test[4] = Convert.ToByte('2');
+                byte[] expectedVersion = new byte[5];
+                expectedVersion[0] = Convert.ToByte('E');
+                expectedVersion[1] = Convert.ToByte('T');
+                expectedVersion[2] = Convert.ToByte('P');
+                expectedVersion[3] = Convert.ToByte('0');
+                expectedVersion[4] = Convert.ToByte('2');
 
                 byte[] programVersion = new byte[5];
 
@@ -1037,7 +1037,7 @@ namespace CylaTo.Data
 
                 // The tags are compared through Base64 strings, which amounts to a byte-for-byte
                 // equality test of all five bytes.
-                if (Convert.ToBase64String(test) == Convert.ToBase64String(programVersion))
+                if (Convert.ToBase64String(expectedVersion) == Convert.ToBase64String(programVersion))
                 {
                     for (int i = 0; i < 154; i++)
                     {

@@ -52,10 +52,10 @@ namespace CylaTo.Data
             {
                 int offset = (_channelNumber - 1) * 4;
 
-                _zalreMex[DataDefine.RX_SAMPLEING + (offset + 0)] = (byte)0x40;
-                _zalreMex[DataDefine.RX_SAMPLEING + (offset + 1)] = (byte)0x00;
-                _zalreMex[DataDefine.RX_SAMPLEING + (offset + 2)] = (byte)0x00;
-                _zalreMex[DataDefine.RX_SAMPLEING + (offset + 3)] = (byte)0x00;
+                _zalreMex[DataDefine.RX_SAMPLEING + (offset + 0)] = 0x40;
+                _zalreMex[DataDefine.RX_SAMPLEING + (offset + 1)] = 0x00;
+                _zalreMex[DataDefine.RX_SAMPLEING + (offset + 2)] = 0x00;
+                _zalreMex[DataDefine.RX_SAMPLEING + (offset + 3)] = 0x00;
             }
         }
     }

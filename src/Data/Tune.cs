@@ -33,15 +33,15 @@ namespace CylaTo.Data
             // 32 records of 9 bytes each, which is 288 bytes from TX_SAMPLEING, all zeroed.
             for (int i = 0; i < 32; i++)
             {
-                this._zalreMex[(int)DataDefine.TX_SAMPLEING + i * 9] = 0x00;
-                this._zalreMex[(int)DataDefine.TX_SAMPLEING + i * 9 + 1] = 0x00;
-                this._zalreMex[(int)DataDefine.TX_SAMPLEING + i * 9 + 2] = 0x00;
-                this._zalreMex[(int)DataDefine.TX_SAMPLEING + i * 9 + 3] = 0x00;
-                this._zalreMex[(int)DataDefine.TX_SAMPLEING + i * 9 + 4] = 0x00;
-                this._zalreMex[(int)DataDefine.TX_SAMPLEING + i * 9 + 5] = 0x00;
-                this._zalreMex[(int)DataDefine.TX_SAMPLEING + i * 9 + 6] = 0x00;
-                this._zalreMex[(int)DataDefine.TX_SAMPLEING + i * 9 + 7] = 0x00;
-                this._zalreMex[(int)DataDefine.TX_SAMPLEING + i * 9 + 8] = 0x00;
+                this._zalreMex[DataDefine.TX_SAMPLEING + i * 9] = 0x00;
+                this._zalreMex[DataDefine.TX_SAMPLEING + i * 9 + 1] = 0x00;
+                this._zalreMex[DataDefine.TX_SAMPLEING + i * 9 + 2] = 0x00;
+                this._zalreMex[DataDefine.TX_SAMPLEING + i * 9 + 3] = 0x00;
+                this._zalreMex[DataDefine.TX_SAMPLEING + i * 9 + 4] = 0x00;
+                this._zalreMex[DataDefine.TX_SAMPLEING + i * 9 + 5] = 0x00;
+                this._zalreMex[DataDefine.TX_SAMPLEING + i * 9 + 6] = 0x00;
+                this._zalreMex[DataDefine.TX_SAMPLEING + i * 9 + 7] = 0x00;
+                this._zalreMex[DataDefine.TX_SAMPLEING + i * 9 + 8] = 0x00;
             }
         }
         /// <summary>
@@ -54,10 +54,10 @@ namespace CylaTo.Data
             // defaults to 0x40 and the other three to 0.
             for (int i = 0; i < 32; i++)
             {
-                this._zalreMex[(int)DataDefine.RX_SAMPLEING + i * 4] = 0x40;
-                this._zalreMex[(int)DataDefine.RX_SAMPLEING + i * 4 + 1] = 0x00;
-                this._zalreMex[(int)DataDefine.RX_SAMPLEING + i * 4 + 2] = 0x00;
-                this._zalreMex[(int)DataDefine.RX_SAMPLEING + i * 4 + 3] = 0x00;
+                this._zalreMex[DataDefine.RX_SAMPLEING + i * 4] = 0x40;
+                this._zalreMex[DataDefine.RX_SAMPLEING + i * 4 + 1] = 0x00;
+                this._zalreMex[DataDefine.RX_SAMPLEING + i * 4 + 2] = 0x00;
+                this._zalreMex[DataDefine.RX_SAMPLEING + i * 4 + 3] = 0x00;
             }
         }
         /// <summary>
@@ -66,21 +66,21 @@ namespace CylaTo.Data
         private void Clear_Others()
         {
             // Each reference and option byte resets to 0, including TEST_MODE.
-            this._zalreMex[(int)DataDefine.HIGH_POWER_REF] = 0x00;
-            this._zalreMex[(int)DataDefine.LOW_POWER_REF] = 0x00;
-            this._zalreMex[(int)DataDefine.BPF_REF] = 0x00;
-            this._zalreMex[(int)DataDefine.VOX_REF] = 0x00;
-            this._zalreMex[(int)DataDefine.BAT_REF] = 0x00;
-            this._zalreMex[(int)DataDefine.SQ_REF_N] = 0x00;
-            this._zalreMex[(int)DataDefine.SQ_REF_W] = 0x00;
-            this._zalreMex[(int)DataDefine.RSSI_REF_100_N] = 0x00;
-            this._zalreMex[(int)DataDefine.RSSI_REF_100_W] = 0x00;
-            this._zalreMex[(int)DataDefine.RSSI_HYS] = 0x00;
-            this._zalreMex[(int)DataDefine.SQ_HYS] = 0x00;
-            this._zalreMex[(int)DataDefine.TUNE_OPTION] = 0x00;
-            this._zalreMex[(int)DataDefine.SQRSSICHANG] = 0x00;
-            this._zalreMex[(int)DataDefine.RSSI_CLOSE] = 0x00;
-            this._zalreMex[(int)DataDefine.TEST_MODE] = 0x00;
+            this._zalreMex[DataDefine.HIGH_POWER_REF] = 0x00;
+            this._zalreMex[DataDefine.LOW_POWER_REF] = 0x00;
+            this._zalreMex[DataDefine.BPF_REF] = 0x00;
+            this._zalreMex[DataDefine.VOX_REF] = 0x00;
+            this._zalreMex[DataDefine.BAT_REF] = 0x00;
+            this._zalreMex[DataDefine.SQ_REF_N] = 0x00;
+            this._zalreMex[DataDefine.SQ_REF_W] = 0x00;
+            this._zalreMex[DataDefine.RSSI_REF_100_N] = 0x00;
+            this._zalreMex[DataDefine.RSSI_REF_100_W] = 0x00;
+            this._zalreMex[DataDefine.RSSI_HYS] = 0x00;
+            this._zalreMex[DataDefine.SQ_HYS] = 0x00;
+            this._zalreMex[DataDefine.TUNE_OPTION] = 0x00;
+            this._zalreMex[DataDefine.SQRSSICHANG] = 0x00;
+            this._zalreMex[DataDefine.RSSI_CLOSE] = 0x00;
+            this._zalreMex[DataDefine.TEST_MODE] = 0x00;
         }
         #endregion
     }

@@ -23,9 +23,9 @@ namespace CylaTo.Data
 
         public void Clear() 
         {
-            foreach (TxChannel i in Channels)   
+            foreach (TxChannel ch in Channels)   
             {
-                i.Clear();
+                ch.Clear();
             }
         }
     }
@@ -51,16 +51,16 @@ namespace CylaTo.Data
             {
                 // Each channel owns 9 consecutive bytes: channel 1 starts at offset 0, channel 3
                 // at 18, channel 32 at 279.
-                int mul = (_channelNumber - 1) * 9;
-                _zalreMex[DataDefine.TX_SAMPLEING + 0 + mul] = 0;
-                _zalreMex[DataDefine.TX_SAMPLEING + 1 + mul] = 0;
-                _zalreMex[DataDefine.TX_SAMPLEING + 2 + mul] = 0;
-                _zalreMex[DataDefine.TX_SAMPLEING + 3 + mul] = 0;
-                _zalreMex[DataDefine.TX_SAMPLEING + 4 + mul] = 0;
-                _zalreMex[DataDefine.TX_SAMPLEING + 5 + mul] = 0;
-                _zalreMex[DataDefine.TX_SAMPLEING + 6 + mul] = 0;
-                _zalreMex[DataDefine.TX_SAMPLEING + 7 + mul] = 0;
-                _zalreMex[DataDefine.TX_SAMPLEING + 8 + mul] = 0;
+                int offset = (_channelNumber - 1) * 9;
+                _zalreMex[DataDefine.TX_SAMPLEING + 0 + offset] = 0;
+                _zalreMex[DataDefine.TX_SAMPLEING + 1 + offset] = 0;
+                _zalreMex[DataDefine.TX_SAMPLEING + 2 + offset] = 0;
+                _zalreMex[DataDefine.TX_SAMPLEING + 3 + offset] = 0;
+                _zalreMex[DataDefine.TX_SAMPLEING + 4 + offset] = 0;
+                _zalreMex[DataDefine.TX_SAMPLEING + 5 + offset] = 0;
+                _zalreMex[DataDefine.TX_SAMPLEING + 6 + offset] = 0;
+                _zalreMex[DataDefine.TX_SAMPLEING + 7 + offset] = 0;
+                _zalreMex[DataDefine.TX_SAMPLEING + 8 + offset] = 0;
             }
         }
     }

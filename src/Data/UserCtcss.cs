@@ -283,7 +283,7 @@ namespace CylaTo.Data
         /// clears the slot. Other text goes through Convert.ToDecimal, so non-numeric text throws
         /// FormatException.
         /// </summary>
-        private void Compile(int offset, string tone)
+        private void Compile(int slot, string tone)
         {
             int etpTone;
             int rxTone;
@@ -297,9 +297,9 @@ namespace CylaTo.Data
                 {
                     // Transmit value is 4032000 / (16 × tone), rounded. For example, 100.0 gives
                     // 4032000 / 1600 = 2520 = 0x09D8, which is stored as 0x09 then 0xD8.
-                    etpTone = Convert.ToInt32(Math.Round(Convert.ToDecimal(Convert.ToDecimal(4032000d) / (Convert.ToDecimal(16) * curTone)), 0));
-                    _zalreMex[DataDefine.USERCTCSSTX + offset * 2] = Convert.ToByte((etpTone >> 8) & 0xFF);
-                    _zalreMex[DataDefine.USERCTCSSTX + offset * 2 + 1] = Convert.ToByte(etpTone & 0xFF);
+                    etpTone = Convert.ToInt32(Math.Round(Convert.ToDecimal(4032000d) / (Convert.ToDecimal(16) * curTone), 0));
+                    _zalreMex[DataDefine.USERCTCSSTX + slot * 2] = Convert.ToByte((etpTone >> 8) & 0xFF);
+                    _zalreMex[DataDefine.USERCTCSSTX + slot * 2 + 1] = Convert.ToByte(etpTone & 0xFF);
 
                     // Receive value packs a coarse part into the upper 6 of 12 bits and a fine
                     // correction into the lower 6 bits. For 100.0, the coarse part is
@@ -313,17 +313,17 @@ namespace CylaTo.Data
                     // conversion to byte below cannot overflow.
                     rxTone = ((rxTone << 6) & 0xFC0) | (etpTone & 0x3F);
 
-                    _zalreMex[DataDefine.USERCTCSSRX + offset * 2] = Convert.ToByte((rxTone >> 8));
-                    _zalreMex[DataDefine.USERCTCSSRX + offset * 2 + 1] = Convert.ToByte(rxTone & 0xFF);
+                    _zalreMex[DataDefine.USERCTCSSRX + slot * 2] = Convert.ToByte((rxTone >> 8));
+                    _zalreMex[DataDefine.USERCTCSSRX + slot * 2 + 1] = Convert.ToByte(rxTone & 0xFF);
                 }
                 else
                 {
                     // A cleared slot is all zeros in both tables, which Reverse reads back as "0".
-                    _zalreMex[DataDefine.USERCTCSSTX + offset * 2] = 0;
-                    _zalreMex[DataDefine.USERCTCSSTX + offset * 2 + 1] = 0;
+                    _zalreMex[DataDefine.USERCTCSSTX + slot * 2] = 0;
+                    _zalreMex[DataDefine.USERCTCSSTX + slot * 2 + 1] = 0;
 
-                    _zalreMex[DataDefine.USERCTCSSRX + offset * 2] = 0;
-                    _zalreMex[DataDefine.USERCTCSSRX + offset * 2 + 1] = 0;
+                    _zalreMex[DataDefine.USERCTCSSRX + slot * 2] = 0;
+                    _zalreMex[DataDefine.USERCTCSSRX + slot * 2 + 1] = 0;
                 }
             }
             else
@@ -331,24 +331,24 @@ namespace CylaTo.Data
                 // Same encoding as the User branch above, written to the _ZP tables instead.
                 if (curTone != 0)
                 {
-                    etpTone = Convert.ToInt32(Math.Round(Convert.ToDecimal(Convert.ToDecimal(4032000d) / (Convert.ToDecimal(16) * curTone)), 0));
-                    _zalreMex[DataDefine.USERCTCSSTX_ZP + offset * 2] = Convert.ToByte((etpTone >> 8) & 0xFF);
-                    _zalreMex[DataDefine.USERCTCSSTX_ZP + offset * 2 + 1] = Convert.ToByte(etpTone & 0xFF);
+                    etpTone = Convert.ToInt32(Math.Round(Convert.ToDecimal(4032000d) / (Convert.ToDecimal(16) * curTone), 0));
+                    _zalreMex[DataDefine.USERCTCSSTX_ZP + slot * 2] = Convert.ToByte((etpTone >> 8) & 0xFF);
+                    _zalreMex[DataDefine.USERCTCSSTX_ZP + slot * 2 + 1] = Convert.ToByte(etpTone & 0xFF);
 
                     rxTone = Convert.ToInt32(Math.Floor(Convert.ToDecimal(948982d) * curTone / Convert.ToDecimal(4032000d)));
                     etpTone = Convert.ToInt32(Math.Round((Convert.ToDecimal(0.058840525793650796) - Convert.ToDecimal(rxTone) / (Convert.ToDecimal(4d) * curTone)) * Convert.ToDecimal(8400), 0));
                     rxTone = ((rxTone << 6) & 0xFC0) | (etpTone & 0x3F);
 
-                    _zalreMex[DataDefine.USERCTCSSRX_ZP + offset * 2] = Convert.ToByte((rxTone >> 8));
-                    _zalreMex[DataDefine.USERCTCSSRX_ZP + offset * 2 + 1] = Convert.ToByte(rxTone & 0xFF);
+                    _zalreMex[DataDefine.USERCTCSSRX_ZP + slot * 2] = Convert.ToByte((rxTone >> 8));
+                    _zalreMex[DataDefine.USERCTCSSRX_ZP + slot * 2 + 1] = Convert.ToByte(rxTone & 0xFF);
                 }
                 else
                 {
-                    _zalreMex[DataDefine.USERCTCSSTX_ZP + offset * 2] = 0;
-                    _zalreMex[DataDefine.USERCTCSSTX_ZP + offset * 2 + 1] = 0;
+                    _zalreMex[DataDefine.USERCTCSSTX_ZP + slot * 2] = 0;
+                    _zalreMex[DataDefine.USERCTCSSTX_ZP + slot * 2 + 1] = 0;
 
-                    _zalreMex[DataDefine.USERCTCSSRX_ZP + offset * 2] = 0;
-                    _zalreMex[DataDefine.USERCTCSSRX_ZP + offset * 2 + 1] = 0;
+                    _zalreMex[DataDefine.USERCTCSSRX_ZP + slot * 2] = 0;
+                    _zalreMex[DataDefine.USERCTCSSRX_ZP + slot * 2 + 1] = 0;
                 }
             }
         }
@@ -358,7 +358,7 @@ namespace CylaTo.Data
         /// result is the tone formatted to one decimal place, so 2520 reads back as "100.0". A
         /// value written with more precision does not round-trip exactly.
         /// </summary>
-        private string Reverse(int offset)
+        private string Reverse(int slot)
         {
             string rtn = string.Empty;
             int etpTone = 0;
@@ -369,17 +369,17 @@ namespace CylaTo.Data
             if (ZalreMex.KeyData.ProgramKind == default(Licenses.ProgramType) || ZalreMex.KeyData.ProgramKind == Licenses.ProgramType.User)
             {
                 // Big-endian: the first byte is the high byte.
-                etpTone = _zalreMex[DataDefine.USERCTCSSTX + offset * 2] << 8 | (_zalreMex[DataDefine.USERCTCSSTX + offset * 2 + 1] & 0xFF);
+                etpTone = _zalreMex[DataDefine.USERCTCSSTX + slot * 2] << 8 | (_zalreMex[DataDefine.USERCTCSSTX + slot * 2 + 1] & 0xFF);
             }
             else
             {
-                etpTone = _zalreMex[DataDefine.USERCTCSSTX_ZP + offset * 2] << 8 | (_zalreMex[DataDefine.USERCTCSSTX_ZP + offset * 2 + 1] & 0xFF);
+                etpTone = _zalreMex[DataDefine.USERCTCSSTX_ZP + slot * 2] << 8 | (_zalreMex[DataDefine.USERCTCSSTX_ZP + slot * 2 + 1] & 0xFF);
             }
 
             // Zero is the empty-slot marker. Checking it first also avoids dividing by zero.
             if (etpTone != 0)
             {
-                myTone = Convert.ToDecimal(4032000d) / Convert.ToDecimal(Convert.ToDecimal(16 * etpTone));
+                myTone = Convert.ToDecimal(4032000d) / Convert.ToDecimal(16 * etpTone);
                 rtn = string.Format("{0:F01}", myTone);
             }
             else
