@@ -42,19 +42,19 @@ namespace CylaTo.Data
             get
             {
                 int type = 0;
-                bool localID = false;
                 bool remoteID = false;
+                bool localID = false;
 
-                // Local and remote ID share the byte DEVICE_STATE + 2 as bits 2 and 3; both clear
-                // reads back as 0, the same as local only.
-                localID = DataCov.GetBit(_zalreMex[DataDefine.DEVICE_STATE + 2], DataDefine.BIT2);
-                remoteID = DataCov.GetBit(_zalreMex[DataDefine.DEVICE_STATE + 2], DataDefine.BIT3);
+                // Remote and local ID share the byte DEVICE_STATE + 2 as bits 2 and 3; both clear
+                // reads back as 0, the same as remote only.
+                remoteID = DataCov.GetBit(_zalreMex[DataDefine.DEVICE_STATE + 2], DataDefine.BIT2);
+                localID = DataCov.GetBit(_zalreMex[DataDefine.DEVICE_STATE + 2], DataDefine.BIT3);
 
-                if ((localID == true) && (remoteID == false))
+                if ((remoteID == true) && (localID == false))
                     type = 0;
-                else if ((localID == false) && (remoteID == true))
+                else if ((remoteID == false) && (localID == true))
                     type = 1;
-                else if ((localID == true) && (remoteID == true))
+                else if ((remoteID == true) && (localID == true))
                     type = 2;
                 else
                     type = 0; // unassigned..
@@ -165,7 +165,7 @@ namespace CylaTo.Data
             int i;
             int codeval;
             // The digit count comes from the high nibble of the sixth byte.
-            for (i = 0; i < Convert.ToInt32((this._zalreMex[DataDefine.DTMF + 5] >> 4) & 0x0F); i++)
+            for (i = 0; i < ((this._zalreMex[DataDefine.DTMF + 5] >> 4) & 0x0F); i++)
             {
                 if ((i % 2) == 1)
                     codeval = ((this._zalreMex[DataDefine.DTMF + i / 2] >> 4) & 0x0F);
@@ -178,7 +178,7 @@ namespace CylaTo.Data
             }
 
             char converted_char;
-            String servalString = string.Empty;
+            String keypadCode = string.Empty;
             for (i = 0; i < dtmfCode.Length; i++)
             {
                 converted_char = Convert.ToChar(dtmfCode.Substring(i, 1));
@@ -207,10 +207,10 @@ namespace CylaTo.Data
                         break;
                 }
 
-                servalString += converted_char;
+                keypadCode += converted_char;
             }
 
-            return servalString;
+            return keypadCode;
         }
 
 
@@ -236,7 +236,7 @@ namespace CylaTo.Data
         {
             get 
             { 
-                return Convert.ToInt32((this._zalreMex[DataDefine.DTMFLGN] >> 4) & 0x0F); 
+                return (this._zalreMex[DataDefine.DTMFLGN] >> 4) & 0x0F; 
             }
             set 
             {
@@ -254,7 +254,7 @@ namespace CylaTo.Data
         {
             get 
             { 
-                return Convert.ToInt32(this._zalreMex[DataDefine.DTMFLGN] & 0x0F); 
+                return this._zalreMex[DataDefine.DTMFLGN] & 0x0F; 
             }
             set 
             {

@@ -47,7 +47,7 @@ namespace CylaTo.Data
         {
             // Only the low five bits belong to this field; the setter keeps the top three (mask
             // 0xE0). A value above 31 spills into those bits, and one above 255 throws.
-            get { return Convert.ToInt32(_zalreMex[DataDefine.OPTION_EMER + 5] & 0x1F); }
+            get { return _zalreMex[DataDefine.OPTION_EMER + 5] & 0x1F; }
             set { _zalreMex[DataDefine.OPTION_EMER + 5] = Convert.ToByte(value | (_zalreMex[DataDefine.OPTION_EMER + 5] & 0xE0)); }
         }
         
@@ -55,7 +55,7 @@ namespace CylaTo.Data
         {
             // The high nibble of OPTION_EMER + 3 is the debounce and the low nibble the siren
             // time. For example, 0x25 reads as debounce 2 and siren 5.
-            get { return Convert.ToInt32((_zalreMex[DataDefine.OPTION_EMER + 3] >> 4) & 0xF); }
+            get { return (_zalreMex[DataDefine.OPTION_EMER + 3] >> 4) & 0xF; }
             // Values above 15 shift past bit 7; above 15 the byte overflows and Convert.ToByte
             // throws.
             set { _zalreMex[DataDefine.OPTION_EMER + 3] = Convert.ToByte((value << 4) | (_zalreMex[DataDefine.OPTION_EMER + 3] & 0xF)); }
@@ -63,7 +63,7 @@ namespace CylaTo.Data
 
         public int SirenTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.OPTION_EMER + 3] & 0xF); }
+            get { return _zalreMex[DataDefine.OPTION_EMER + 3] & 0xF; }
             // The setter ORs without masking the value, so anything above 15 corrupts the debounce
             // nibble.
             set { _zalreMex[DataDefine.OPTION_EMER + 3] = Convert.ToByte(value | (_zalreMex[DataDefine.OPTION_EMER + 3] & 0xF0)); }
@@ -73,13 +73,13 @@ namespace CylaTo.Data
         {
             // The same nibble layout holds in OPTION_EMER + 2: receive wait in the high nibble, TX
             // time in the low.
-            get { return Convert.ToInt32((_zalreMex[DataDefine.OPTION_EMER + 2] >> 4) & 0xF); }
+            get { return (_zalreMex[DataDefine.OPTION_EMER + 2] >> 4) & 0xF; }
             set { _zalreMex[DataDefine.OPTION_EMER + 2] = Convert.ToByte((value << 4) | (_zalreMex[DataDefine.OPTION_EMER + 2] & 0xF)); }
         }
 
         public int TxTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.OPTION_EMER + 2] & 0xF); }
+            get { return _zalreMex[DataDefine.OPTION_EMER + 2] & 0xF; }
             set { _zalreMex[DataDefine.OPTION_EMER + 2] = Convert.ToByte(value | (_zalreMex[DataDefine.OPTION_EMER + 2] & 0xF0)); }
         }
         
@@ -136,18 +136,18 @@ namespace CylaTo.Data
 
         private SelcallType GetSelcall()
         {
-            bool bTmp = DataCov.GetBit(_zalreMex[DataDefine.OPTION_EMER + 1], DataDefine.BIT0);
-            bool bEmer = DataCov.GetBit(_zalreMex[DataDefine.OPTION_EMER + 1], DataDefine.BIT1);
+            bool bit0 = DataCov.GetBit(_zalreMex[DataDefine.OPTION_EMER + 1], DataDefine.BIT0);
+            bool bit1 = DataCov.GetBit(_zalreMex[DataDefine.OPTION_EMER + 1], DataDefine.BIT1);
 
-            if (!bTmp && !bEmer)
+            if (!bit0 && !bit1)
             {
                 return SelcallType.Selcall;
             }
-            else if (bTmp && !bEmer)
+            else if (bit0 && !bit1)
             {
                 return SelcallType.DTMF;
             }
-            else if (!bTmp && bEmer)
+            else if (!bit0 && bit1)
             {
                 return SelcallType.TwoTone;
             }

@@ -373,7 +373,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32((this._zalreMex[DataDefine.LANGUAGE] >> 4) & 15);
+                return (this._zalreMex[DataDefine.LANGUAGE] >> 4) & 15;
             }
             set
             {
@@ -416,12 +416,12 @@ namespace CylaTo.Data
             this._baseModel = baseModel;
         }
 
-        private bool IsModelDivided()
+        private bool SupportsKorean()
         {
             return this._zalreMex[DataDefine.MODEL_DEVIDE] != 0;
         }
 
-        private bool UsesExtendedAlias()
+        private bool UsesUpperCaseAlias()
         {
             return (this._baseModel != BaseModelType.TA) && (this._baseModel != BaseModelType.IQ);
         }
@@ -442,7 +442,7 @@ namespace CylaTo.Data
                 {
                     this._zalreMex[DataDefine.CHANNELPREFIX + i] = Convert.ToByte(0x24);
                 }
-                byte[] buffer = ChannelAlias.Complie(channelPrefix, this.UsesExtendedAlias(), this.IsModelDivided());
+                byte[] buffer = ChannelAlias.Complie(channelPrefix, this.UsesUpperCaseAlias(), this.SupportsKorean());
                 for (int j = 0; j < buffer.Length; j++)
                 {
                     if (j < 11)
@@ -451,20 +451,18 @@ namespace CylaTo.Data
                     }
                 }
             }
-            this._zalreMex[DataDefine.CH_PREFIX_SIZE] = Convert.ToByte(channelPrefix.TrimEnd(new char[0]).Length);
+            this._zalreMex[DataDefine.CH_PREFIX_SIZE] = Convert.ToByte(channelPrefix.TrimEnd().Length);
         }
 
         private string GetChannelPrefix()
         {
-            string text = string.Empty;
             if (this._zalreMex[DataDefine.CHANNELPREFIX] == 0xff)
             {
                 return string.Empty;
             }
             byte[] buffer = new byte[11];
             Buffer.BlockCopy(this._zalreMex, DataDefine.CHANNELPREFIX, buffer, 0, 11);
-            text = ChannelAlias.Reverse(buffer, this.IsModelDivided());
-            return text.TrimEnd(new char[0]);
+            return ChannelAlias.Reverse(buffer, this.SupportsKorean()).TrimEnd();
         }
 
         private void SetRadioOnMessage(string radioOnMessage)
@@ -482,9 +480,9 @@ namespace CylaTo.Data
             {
                 this._zalreMex[DataDefine.STARTLOGO + i] = Convert.ToByte(0x24);
             }
-            bool extended = this.UsesExtendedAlias();
-            int limit = extended ? 8 : 14;
-            byte[] buffer = ChannelAlias.Complie(radioOnMessage, extended, this.IsModelDivided());
+            bool upperCase = this.UsesUpperCaseAlias();
+            int limit = upperCase ? 8 : 14;
+            byte[] buffer = ChannelAlias.Complie(radioOnMessage, upperCase, this.SupportsKorean());
             for (int j = 0; j < buffer.Length; j++)
             {
                 if (j < limit)
@@ -496,15 +494,13 @@ namespace CylaTo.Data
 
         private string GetRadioOnMessage()
         {
-            string text = string.Empty;
             if (this._zalreMex[DataDefine.STARTLOGO] == 0xff)
             {
                 return string.Empty;
             }
             byte[] buffer = new byte[14];
             Buffer.BlockCopy(this._zalreMex, DataDefine.STARTLOGO, buffer, 0, 14);
-            text = ChannelAlias.Reverse(buffer, this.IsModelDivided());
-            return text.TrimEnd(new char[0]);
+            return ChannelAlias.Reverse(buffer, this.SupportsKorean()).TrimEnd();
         }
 
         private void ClearEP()

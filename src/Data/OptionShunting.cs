@@ -42,12 +42,12 @@ namespace CylaTo.Data
                 #endregion
 
                 // Cの算定
-                double height = CPUClock / 10;
+                double clockTenth = CPUClock / 10;
                 double decValue = Convert.ToDouble(SitaPri + SitaSec);
                 // Frequency is ceil(126000 / count) * 10. For example, a count of 1051 gives
                 // ceil(119.88) = 120, which is 1200 Hz. The result always comes out as a multiple
                 // of 10.
-                return Convert.ToInt32(Math.Ceiling((height / decValue))) * 10;
+                return Convert.ToInt32(Math.Ceiling((clockTenth / decValue))) * 10;
             }
             set
             {
@@ -109,9 +109,9 @@ namespace CylaTo.Data
                 #endregion
 
                 // Cの算定
-                double height = CPUClock / 10;
+                double clockTenth = CPUClock / 10;
                 double decValue = Convert.ToDouble(SitaPri + SitaSec);
-                return Convert.ToInt32(Math.Ceiling((height / decValue))) * 10;
+                return Convert.ToInt32(Math.Ceiling((clockTenth / decValue))) * 10;
             }
             set
             {

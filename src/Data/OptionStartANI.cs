@@ -41,7 +41,7 @@ namespace CylaTo.Data
             // Stores value-1 in bits 2..4, so only 1..8 survive (3 -> 2<<2 = 0x08). The other bits,
             // EncodeType's 0..1 among them, are kept.
             set { this._zalreMex[DataDefine.SELCALL_OPTION] = Convert.ToByte(((value - 1) << 2 & 0x1C) | (this._zalreMex[DataDefine.SELCALL_OPTION] & 0xE3)); }
-            get { return Convert.ToInt32((_zalreMex[DataDefine.SELCALL_OPTION] & 0x1C) >> 2) + 1; }
+            get { return ((_zalreMex[DataDefine.SELCALL_OPTION] & 0x1C) >> 2) + 1; }
         }
         /// <summary>
         /// Encode Type
