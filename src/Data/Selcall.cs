@@ -163,20 +163,20 @@ namespace CylaTo.Data
         private SelcallType GetSelcall(int index)
         {
             SelcallType type = SelcallType.Selcall;
-            bool tmp1 = DataCov.GetBit(_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + index],
+            bool bit6 = DataCov.GetBit(_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + index],
                                 DataDefine.BIT6);
-            bool tmp2 = DataCov.GetBit(_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + index],
+            bool bit7 = DataCov.GetBit(_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + index],
                                     DataDefine.BIT7);
 
-            if (tmp1 == false && tmp2 == false)
+            if (bit6 == false && bit7 == false)
             {
                 type = SelcallType.Selcall;
             }
-            else if (tmp1 == true && tmp2 == false)
+            else if (bit6 == true && bit7 == false)
             {
                 type = SelcallType.DTMF;
             }
-            else if (tmp1 == false && tmp2 == true)
+            else if (bit6 == false && bit7 == true)
             {
                 type = SelcallType.TwoTone;
             }
@@ -195,8 +195,8 @@ namespace CylaTo.Data
         /// </summary>
         public int Call1
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 0]
-                                            & 0x3F); }
+            get { return _zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 0]
+                                            & 0x3F; }
             set
             {
                 // & binds tighter than |, so this is value | (old & 0xC0), which keeps the type
@@ -211,8 +211,8 @@ namespace CylaTo.Data
 
         public int Call2
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 1]
-                                            & 0x3F); }
+            get { return _zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 1]
+                                            & 0x3F; }
             set{_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 1] =
                                     Convert.ToByte(value |
                                     _zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 1] &
@@ -221,8 +221,8 @@ namespace CylaTo.Data
 
         public int Call3
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 2]
-                                            & 0x3F); }
+            get { return _zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 2]
+                                            & 0x3F; }
             set{_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 2] =
                                     Convert.ToByte(value |
                                     _zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 2] &
@@ -231,8 +231,8 @@ namespace CylaTo.Data
 
         public int Call4
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 3]
-                                            & 0x3F); }
+            get { return _zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 3]
+                                            & 0x3F; }
             set{_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 3] =
                                     Convert.ToByte(value |
                                     _zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 3] &
@@ -244,8 +244,8 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 4]
-                                            & 0x3F);
+                return _zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 4]
+                                            & 0x3F;
             }
             set
             {
@@ -260,8 +260,8 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 5]
-                                            & 0x3F);
+                return _zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 5]
+                                            & 0x3F;
             }
             set
             {
@@ -280,8 +280,8 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 8]
-                                            & 0x7F);
+                return _zalreMex[DataDefine.SELCALL_SIG + _selcallNumber * 9 + 8]
+                                            & 0x7F;
             }
             set
             {

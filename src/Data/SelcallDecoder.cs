@@ -78,9 +78,9 @@ namespace CylaTo.Data
                 {
                     // Type is read before the code write and written back after it, so the code
                     // write never changes Type.
-                    int tmp = Type;
+                    int savedType = Type;
                     ZalreMexUtil.Set4BitCodeData(_zalreMex, value, _baseAddress);
-                    Type = tmp;
+                    Type = savedType;
                 }
             }
         }
@@ -143,13 +143,13 @@ namespace CylaTo.Data
             {
                 if (ZalreMex.KeyData.ProgramKind == ProgramType.Admin || ZalreMex.KeyData.ProgramKind == ProgramType.User)
                 {
-                    return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_DECODER_OPTIONS_EP + _selcallNumber] &
-                                            0x0F); 
+                    return _zalreMex[DataDefine.SELCALL_DECODER_OPTIONS_EP + _selcallNumber] &
+                                            0x0F; 
                 }
                 else
                 {
-                    return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_DECODER_OPTIONS_ZP + _selcallNumber] &
-                                            0x0F);
+                    return _zalreMex[DataDefine.SELCALL_DECODER_OPTIONS_ZP + _selcallNumber] &
+                                            0x0F;
                 }
             }
             set

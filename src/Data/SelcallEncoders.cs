@@ -71,9 +71,8 @@ namespace CylaTo.Data
         /// </summary>
         private void SetContactList(bool Enabled)
        {
-            int offset = 0;
-            offset = DataDefine.SELCALL_ENCODER_CONTACT + (_selcallNumber + 1) / 8;
-            CylaTo.Utils.DataCov.SetBit(ref _zalreMex[offset], Convert.ToInt32((_selcallNumber + 1) % 8), Enabled);
+            int offset = DataDefine.SELCALL_ENCODER_CONTACT + (_selcallNumber + 1) / 8;
+            CylaTo.Utils.DataCov.SetBit(ref _zalreMex[offset], (_selcallNumber + 1) % 8, Enabled);
         }
 
         private bool GetContactList()

@@ -20,25 +20,25 @@ namespace CylaTo.Data
 
         public int ToneSystem
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4]); }
+            get { return _zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4]; }
             set { _zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4] = Convert.ToByte(value); }
         }
 
         public int ToneLength
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4 + 1]); }
+            get { return _zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4 + 1]; }
             set { _zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4 + 1] = Convert.ToByte(value); }
         }
 
         public int FirstToneLength
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4 + 2]); }
+            get { return _zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4 + 2]; }
             set { _zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4 + 2] = Convert.ToByte(value); }
         }
 
         public int PreTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4 + 3]); }
+            get { return _zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4 + 3]; }
             set { _zalreMex[DataDefine.SELCALL_OPTIONS + _index * 4 + 3] = Convert.ToByte(value); }
         }
 

@@ -20,7 +20,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.TONE2_DEC_1ST]);
+                return _zalreMex[DataDefine.TONE2_DEC_1ST];
             }
             set
             {
@@ -37,7 +37,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.TONE2_DEC_2ND]);
+                return _zalreMex[DataDefine.TONE2_DEC_2ND];
             }
             set
             {
@@ -52,7 +52,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.TONE2_DEC_GRP]);
+                return _zalreMex[DataDefine.TONE2_DEC_GRP];
             }
             set
             {
@@ -67,7 +67,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.TONE2_ENC_1ST]);
+                return _zalreMex[DataDefine.TONE2_ENC_1ST];
             }
             set
             {
@@ -82,7 +82,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.TONE2_ENC_2ND]);
+                return _zalreMex[DataDefine.TONE2_ENC_2ND];
             }
             set
             {
@@ -97,7 +97,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.TONE2_ENC_GRP]);
+                return _zalreMex[DataDefine.TONE2_ENC_GRP];
             }
             set
             {

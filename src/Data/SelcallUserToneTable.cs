@@ -206,7 +206,7 @@ namespace CylaTo.Data
             Clear();
         }
 
-        private void Encode(string Data, int targetChannel)
+        private void Encode(string Data, int toneIndex)
         {
             // An empty string leaves both stored words unchanged.
             if (Data == string.Empty)
@@ -214,24 +214,24 @@ namespace CylaTo.Data
                 return;
             }
 
-            double tmp1;
-            int tmpInt;
+            double divider;
+            int word;
             try
             {
                 //Reference Frequency
-                tmp1 = 4032000 / (4 * Convert.ToDouble(Data));
+                divider = 4032000 / (4 * Convert.ToDouble(Data));
                 // Worked example: 1000 Hz gives 4032000 / 4000 = 1008, stored as bytes 0x03 0xF0.
-                if ((tmp1 - (int)(tmp1)) < 5d)
+                if ((divider - (int)(divider)) < 5d)
                 {
-                    tmpInt = Convert.ToInt32(tmp1);
+                    word = Convert.ToInt32(divider);
                 }
                 else
                 {
-                    tmpInt = Convert.ToInt32(tmp1 + 1);
+                    word = Convert.ToInt32(divider + 1);
                 }
 
-                _zalreMex[DataDefine.TXUSERCALL + 2 * targetChannel] = Convert.ToByte((tmpInt & 0xFF00) / 256);
-                _zalreMex[DataDefine.TXUSERCALL + 2 * targetChannel + 1] = Convert.ToByte(tmpInt & 0x00FF);
+                _zalreMex[DataDefine.TXUSERCALL + 2 * toneIndex] = Convert.ToByte((word & 0xFF00) / 256);
+                _zalreMex[DataDefine.TXUSERCALL + 2 * toneIndex + 1] = Convert.ToByte(word & 0x00FF);
 
             }
             catch
@@ -239,41 +239,41 @@ namespace CylaTo.Data
                 // Text that is not a number, or a value such as "0" whose result overflows
                 // Convert.ToInt32, ends up here. Both bytes become 0, which Decode then reports as
                 // "0".
-                _zalreMex[DataDefine.TXUSERCALL + 2 * targetChannel] = 0;
-                _zalreMex[DataDefine.TXUSERCALL + 2 * targetChannel + 1] = 0;
+                _zalreMex[DataDefine.TXUSERCALL + 2 * toneIndex] = 0;
+                _zalreMex[DataDefine.TXUSERCALL + 2 * toneIndex + 1] = 0;
             }
 
             //Tuning Data
             try
             {
-                // Integer part of 83036 * f / 4032000. For 1000 Hz that is 20.59, so tmpChar = 20.
-                int tmpChar = (int)(83036 * Convert.ToDouble(Data) / 4032000);
+                // Integer part of 83036 * f / 4032000. For 1000 Hz that is 20.59, so wholePart = 20.
+                int wholePart = (int)(83036 * Convert.ToDouble(Data) / 4032000);
 
                 // The remainder is scaled by 96000. For 1000 Hz: (83036 / 16128000 - 20 / 4000) *
                 // 96000 ≈ 14.26, which rounds to 14.
-                double tmp2 = (83036d / 4032000d / 4d - (double)tmpChar / (4 * Convert.ToDouble(Data))) * 96000d;
+                double fraction = (83036d / 4032000d / 4d - (double)wholePart / (4 * Convert.ToDouble(Data))) * 96000d;
  
-                int tmpInt2;
+                int roundedFraction;
 
-                if ((tmp2 - (int)(tmp2)) < (double)0.5)
+                if ((fraction - (int)(fraction)) < 0.5)
                 {
-                    tmpInt2 = (int)tmp2;
+                    roundedFraction = (int)fraction;
                 }
                 else
                 {
-                    tmpInt2 = (int)tmp2 + 1;
+                    roundedFraction = (int)fraction + 1;
                 }
 
-                // tmpChar goes in the bits above bit 5 and the fraction in the low six bits. For
+                // wholePart goes in the bits above bit 5 and the fraction in the low six bits. For
                 // 1000 Hz: 20 * 64 + 14 = 1294.
-                tmpInt = (tmpChar * 0x40) + tmpInt2;
-                    _zalreMex[DataDefine.RXUSERCALL + 2 * targetChannel] = Convert.ToByte((tmpInt & 0xFF00) / 256);
-                    _zalreMex[DataDefine.RXUSERCALL + 2 * targetChannel + 1] = Convert.ToByte(tmpInt & 0x00FF);
+                word = (wholePart * 0x40) + roundedFraction;
+                    _zalreMex[DataDefine.RXUSERCALL + 2 * toneIndex] = Convert.ToByte((word & 0xFF00) / 256);
+                    _zalreMex[DataDefine.RXUSERCALL + 2 * toneIndex + 1] = Convert.ToByte(word & 0x00FF);
             }
             catch
             {
-                _zalreMex[DataDefine.RXUSERCALL + 2 * targetChannel] = 0;
-                _zalreMex[DataDefine.RXUSERCALL + 2 * targetChannel + 1] = 0;
+                _zalreMex[DataDefine.RXUSERCALL + 2 * toneIndex] = 0;
+                _zalreMex[DataDefine.RXUSERCALL + 2 * toneIndex + 1] = 0;
             }
         }
 
@@ -283,16 +283,16 @@ namespace CylaTo.Data
         /// Only the TX word is read back. Rounding means the text returned can differ slightly from
         /// the text that was set.
         /// </summary>
-        private string Decode(int targetChannel)
+        private string Decode(int toneIndex)
         {
             int tmp;
             string tmp2;
             // A zero word is reported as "0" rather than dividing by zero.
-            if (_zalreMex[DataDefine.TXUSERCALL + 2 * targetChannel] != 00 ||
-                _zalreMex[DataDefine.TXUSERCALL + 2 * targetChannel + 1] != 00)
+            if (_zalreMex[DataDefine.TXUSERCALL + 2 * toneIndex] != 00 ||
+                _zalreMex[DataDefine.TXUSERCALL + 2 * toneIndex + 1] != 00)
             {
-                tmp = _zalreMex[DataDefine.TXUSERCALL + 2 * targetChannel] * 256 +
-                        _zalreMex[DataDefine.TXUSERCALL + 2 * targetChannel + 1];
+                tmp = _zalreMex[DataDefine.TXUSERCALL + 2 * toneIndex] * 256 +
+                        _zalreMex[DataDefine.TXUSERCALL + 2 * toneIndex + 1];
                 // This reverses the TX formula. For example, 1008 gives 4032000 / 4032 = 1000.
                 tmp = Convert.ToInt32(4032000d / (4d * tmp));
                 tmp2 = tmp.ToString();

@@ -37,7 +37,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.VAR_SELLCALL_FIX_DIGITS]);
+                return _zalreMex[DataDefine.VAR_SELLCALL_FIX_DIGITS];
             }
             set
             {

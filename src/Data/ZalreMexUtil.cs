@@ -69,22 +69,22 @@ namespace CylaTo.Data
 
             int i;
             int codeval;
-            string sourceIDNumber = string.Empty;
-            for (i = 0; i < Convert.ToInt32((zalreMex[targetAddress + 5] >> 4) & 0x0F); i++)
+            string nibbleDigits = string.Empty;
+            for (i = 0; i < ((zalreMex[targetAddress + 5] >> 4) & 0x0F); i++)
             {
                 if ((i % 2) == 1)
                     codeval = ((zalreMex[targetAddress + i / 2] >> 4) & 0x0F);
                 else
                     codeval = (zalreMex[targetAddress + i / 2] & 0x0F);
 
-                sourceIDNumber += String.Format("{0:X}", codeval);
+                nibbleDigits += String.Format("{0:X}", codeval);
             }
 
             char converted_char;
-            String servalString = string.Empty;
-            for (i = 0; i < sourceIDNumber.Length; i++)
+            String dtmfCode = string.Empty;
+            for (i = 0; i < nibbleDigits.Length; i++)
             {
-                converted_char = Convert.ToChar(sourceIDNumber.Substring(i, 1));
+                converted_char = Convert.ToChar(nibbleDigits.Substring(i, 1));
                 switch (converted_char)
                 {
                     case 'A':
@@ -110,10 +110,10 @@ namespace CylaTo.Data
                         break;
                 }
 
-                servalString += converted_char;
+                dtmfCode += converted_char;
             }
 
-            return servalString;
+            return dtmfCode;
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace CylaTo.Data
 
             int val = 0;
             string strVal = string.Empty;
-            for (int i = 0; i < Convert.ToInt32((zalreMex[targetAddress + 5] >> 4) & 0x0F); i++)
+            for (int i = 0; i < ((zalreMex[targetAddress + 5] >> 4) & 0x0F); i++)
             {
                 {
                     if ((i % 2) == 1)
@@ -239,8 +239,8 @@ namespace CylaTo.Data
         {
             string strValue = string.Empty;
 
-            strValue += _string4BitCodeTable[Convert.ToInt32((zalreMex[targetAddress] & 0x0F))];
-            strValue += _string4BitCodeTable[Convert.ToInt32((zalreMex[targetAddress] >> 4) & 0x0F)];
+            strValue += _string4BitCodeTable[zalreMex[targetAddress] & 0x0F];
+            strValue += _string4BitCodeTable[(zalreMex[targetAddress] >> 4) & 0x0F];
 
             // Removes the 0xF filler nibbles, so a value with a real F digit also loses it.
             strValue = strValue.Replace("F", "");
@@ -308,8 +308,8 @@ namespace CylaTo.Data
             }
 
             // Reads exactly MaxLength bytes from the image, whatever the stored text length.
-            byte[] addrBytes = new byte[MaxLength];
-            Buffer.BlockCopy(zalreMex, targetAddress, addrBytes, 0, addrBytes.Length);
+            byte[] aliasBytes = new byte[MaxLength];
+            Buffer.BlockCopy(zalreMex, targetAddress, aliasBytes, 0, aliasBytes.Length);
 
             bool supportK = false;
             if (zalreMex[DataDefine.MODEL_DEVIDE] != 0)
@@ -317,17 +317,17 @@ namespace CylaTo.Data
                 supportK = true;
             }
 
-            string strAddress = ChannelAlias.Reverse(addrBytes, supportK);
-            strAddress = strAddress.TrimEnd();
+            string alias = ChannelAlias.Reverse(aliasBytes, supportK);
+            alias = alias.TrimEnd();
 
-            if (strAddress.Length > MaxLength)
+            if (alias.Length > MaxLength)
             {
                 // The decoded text is cut to MaxLength characters, since Korean decoding can yield
                 // fewer or more characters than bytes.
-                strAddress = strAddress.Remove(MaxLength);
+                alias = alias.Remove(MaxLength);
             }
 
-            return strAddress.TrimEnd();
+            return alias.TrimEnd();
         }
 
         public static bool CheckAbledChar(char ch)

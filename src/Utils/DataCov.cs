@@ -118,19 +118,19 @@ namespace CylaTo.Utils
         /// <returns></returns>
         public static int SignedByteToInt(byte data)
         {
-            int Int = 0;
+            int result = 0;
             // Applies the same 128 flip to the byte, so 128 gives 0 and 127 gives 255. The result
             // is always in 0 to 255.
             if (data >= 128)
             {
-                Int = Convert.ToByte(data - 128);
+                result = Convert.ToByte(data - 128);
             }
             else
             {
-                Int = Convert.ToByte(data + 128);
+                result = Convert.ToByte(data + 128);
             }
 
-            return Int;
+            return result;
         }
 
         #endregion
