@@ -23,7 +23,7 @@ namespace CylaTo.UI
         /// </summary>
         private void InitializeComponent()
         {
-            this.tabControlBCLO = new System.Windows.Forms.TabControl();
+            this.tabControlOptions = new System.Windows.Forms.TabControl();
             this.tabPagePSC = new System.Windows.Forms.TabPage();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.cbHighPowerOffPeriod = new System.Windows.Forms.ComboBox();
@@ -318,7 +318,7 @@ namespace CylaTo.UI
             this.comboBox68 = new System.Windows.Forms.ComboBox();
             this.label98 = new System.Windows.Forms.Label();
             this.printDocument1 = new System.Drawing.Printing.PrintDocument();
-            this.tabControlBCLO.SuspendLayout();
+            this.tabControlOptions.SuspendLayout();
             this.tabPagePSC.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.tabPageEmergency.SuspendLayout();
@@ -351,35 +351,35 @@ namespace CylaTo.UI
             this.tabPageEarphone.SuspendLayout();
             this.SuspendLayout();
             // 
-            // tabControlBCLO
+            // tabControlOptions
             // 
-            this.tabControlBCLO.Controls.Add(this.tabPagePSC);
-            this.tabControlBCLO.Controls.Add(this.tabPageEmergency);
-            this.tabControlBCLO.Controls.Add(this.tabPageSquelch);
-            this.tabControlBCLO.Controls.Add(this.tabPageManDown);
-            this.tabControlBCLO.Controls.Add(this.tabPageHotkeys);
-            this.tabControlBCLO.Controls.Add(this.tabPageGroup);
-            this.tabControlBCLO.Controls.Add(this.tabPageMiscellaneous);
-            this.tabControlBCLO.Controls.Add(this.tabPagePassword);
-            this.tabControlBCLO.Controls.Add(this.tabPageLoneWorker);
-            this.tabControlBCLO.Controls.Add(this.tabPageFixChannel);
-            this.tabControlBCLO.Controls.Add(this.tabPageShunting);
-            this.tabControlBCLO.Controls.Add(this.tabPageStartANI);
-            this.tabControlBCLO.Controls.Add(this.tabPageScan);
-            this.tabControlBCLO.Controls.Add(this.tabPagePriority);
-            this.tabControlBCLO.Controls.Add(this.tabPageBCLO);
-            this.tabControlBCLO.Controls.Add(this.tabPageDTMF);
-            this.tabControlBCLO.Controls.Add(this.tabPageVOX);
-            this.tabControlBCLO.Controls.Add(this.tabPageTOT);
-            this.tabControlBCLO.Controls.Add(this.tabPageEarphone);
-            this.tabControlBCLO.Location = new System.Drawing.Point(12, 15);
-            this.tabControlBCLO.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.tabControlBCLO.Multiline = true;
-            this.tabControlBCLO.Name = "tabControlBCLO";
-            this.tabControlBCLO.SelectedIndex = 0;
-            this.tabControlBCLO.Size = new System.Drawing.Size(470, 421);
-            this.tabControlBCLO.SizeMode = System.Windows.Forms.TabSizeMode.FillToRight;
-            this.tabControlBCLO.TabIndex = 0;
+            this.tabControlOptions.Controls.Add(this.tabPagePSC);
+            this.tabControlOptions.Controls.Add(this.tabPageEmergency);
+            this.tabControlOptions.Controls.Add(this.tabPageSquelch);
+            this.tabControlOptions.Controls.Add(this.tabPageManDown);
+            this.tabControlOptions.Controls.Add(this.tabPageHotkeys);
+            this.tabControlOptions.Controls.Add(this.tabPageGroup);
+            this.tabControlOptions.Controls.Add(this.tabPageMiscellaneous);
+            this.tabControlOptions.Controls.Add(this.tabPagePassword);
+            this.tabControlOptions.Controls.Add(this.tabPageLoneWorker);
+            this.tabControlOptions.Controls.Add(this.tabPageFixChannel);
+            this.tabControlOptions.Controls.Add(this.tabPageShunting);
+            this.tabControlOptions.Controls.Add(this.tabPageStartANI);
+            this.tabControlOptions.Controls.Add(this.tabPageScan);
+            this.tabControlOptions.Controls.Add(this.tabPagePriority);
+            this.tabControlOptions.Controls.Add(this.tabPageBCLO);
+            this.tabControlOptions.Controls.Add(this.tabPageDTMF);
+            this.tabControlOptions.Controls.Add(this.tabPageVOX);
+            this.tabControlOptions.Controls.Add(this.tabPageTOT);
+            this.tabControlOptions.Controls.Add(this.tabPageEarphone);
+            this.tabControlOptions.Location = new System.Drawing.Point(12, 15);
+            this.tabControlOptions.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.tabControlOptions.Multiline = true;
+            this.tabControlOptions.Name = "tabControlOptions";
+            this.tabControlOptions.SelectedIndex = 0;
+            this.tabControlOptions.Size = new System.Drawing.Size(470, 421);
+            this.tabControlOptions.SizeMode = System.Windows.Forms.TabSizeMode.FillToRight;
+            this.tabControlOptions.TabIndex = 0;
             // 
             // tabPagePSC
             // 
@@ -3657,7 +3657,7 @@ namespace CylaTo.UI
             this.Controls.Add(this.buttonApply);
             this.Controls.Add(this.buttonCancel);
             this.Controls.Add(this.buttonOK);
-            this.Controls.Add(this.tabControlBCLO);
+            this.Controls.Add(this.tabControlOptions);
             this.DoubleBuffered = true;
             this.Font = new System.Drawing.Font("Arial", 9F);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -3671,7 +3671,7 @@ namespace CylaTo.UI
             this.Text = "Radio Options";
             this.Load += new System.EventHandler(this.FormRadioOptions_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormRadioOptions_KeyDown);
-            this.tabControlBCLO.ResumeLayout(false);
+            this.tabControlOptions.ResumeLayout(false);
             this.tabPagePSC.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
@@ -3726,7 +3726,7 @@ namespace CylaTo.UI
 
         }
 
-        private System.Windows.Forms.TabControl tabControlBCLO;
+        private System.Windows.Forms.TabControl tabControlOptions;
         private System.Windows.Forms.TabPage tabPagePSC;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.ComboBox cbHighPowerOffPeriod;

@@ -227,8 +227,8 @@ namespace CylaTo.UI
             try
             {
                 ckbVoxEnabled.Checked = ZalreMex.Instance.VOX.Enabled;
-                cbVoxSensitivity.SelectedIndex = (int)ZalreMex.Instance.VOX.Sensitivity;
-                cbVoxHoldTime.SelectedIndex = (int)ZalreMex.Instance.VOX.HoldTime;
+                cbVoxSensitivity.SelectedIndex = ZalreMex.Instance.VOX.Sensitivity;
+                cbVoxHoldTime.SelectedIndex = ZalreMex.Instance.VOX.HoldTime;
                 ckbAutoVoxEnabled.Checked = ZalreMex.Instance.VOX.AutoVoxEnabled;
                 ckbVoxStartAlram.Checked = ZalreMex.Instance.VOX.VoxStartAlram;
             }
@@ -404,7 +404,7 @@ namespace CylaTo.UI
             {
                 // Text is converted back to the stored unit by integer division, so "70" gives 7.
                 // Empty text makes Convert.ToInt32 throw, and the catch stores 0.
-                ZalreMex.Instance.Priority.PriorityChannelTime = Convert.ToInt32(Convert.ToInt32(cbPriorityChannelTime.Text) / 10);
+                ZalreMex.Instance.Priority.PriorityChannelTime = Convert.ToInt32(cbPriorityChannelTime.Text) / 10;
             }
             catch
             {
@@ -412,7 +412,7 @@ namespace CylaTo.UI
             }
             try
             {
-                ZalreMex.Instance.Priority.NormalChannelTime = Convert.ToInt32(Convert.ToInt32(cbNormalChannelTime.Text) / 10);
+                ZalreMex.Instance.Priority.NormalChannelTime = Convert.ToInt32(cbNormalChannelTime.Text) / 10;
             }
             catch
             {
@@ -554,7 +554,7 @@ namespace CylaTo.UI
             {
                 // This byte doubles as the enable flag and the encode type: 255 means disabled,
                 // and any other value is the encode type. It is read back from EncodeType, so the
-                // assignment at 329 must stay ahead of this line.
+                // EncodeType assignment above must stay ahead of this line.
                 ZalreMex.Instance.Emergency.EmergencySignalEnable = Convert.ToByte((int)ZalreMex.Instance.Emergency.EncodeType);
             }
             else
@@ -1005,11 +1005,11 @@ namespace CylaTo.UI
 
         /// <summary>
         /// Shared by all ten group lists. Rebuilding the lists changes their selection too, so
-        /// the handler does nothing while _isGroupValueChanged is set.
+        /// the handler does nothing while _isRefreshingGroupLists is set.
         /// </summary>
         private void cbGroup1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (_isGroupValueChanged)
+            if (_isRefreshingGroupLists)
                 return;
 
             GroupComboBox_MaxValueRefresh();
@@ -1033,10 +1033,10 @@ namespace CylaTo.UI
         private void GroupComboBox_MaxValueRefresh()
         {
             // 마지막 그룹에 채널을 재배치
-            int remainder = GroupCheckBoxRemainValue();
+            int remainder = GroupComboBoxRemainValue();
             // Held true while all ten lists are rebuilt, and cleared only after cbGroup10 is
             // reselected.
-            _isGroupValueChanged = true;
+            _isRefreshingGroupLists = true;
 
             GroupInitItemValue(cbGroup1, ConvertTextToInt(cbGroup1.Text) + remainder);
             GroupInitItemValue(cbGroup2, ConvertTextToInt(cbGroup2.Text) + remainder);
@@ -1050,7 +1050,7 @@ namespace CylaTo.UI
             GroupInitItemValue(cbGroup10, ConvertTextToInt(cbGroup10.Text) + remainder);
 
             cbGroup10.SelectedIndex = cbGroup1.Items.IndexOf(remainder.ToString());
-            _isGroupValueChanged = false;
+            _isRefreshingGroupLists = false;
         }
 
         private int ConvertTextToInt(string text)
@@ -1061,7 +1061,7 @@ namespace CylaTo.UI
             return Convert.ToInt32(text);
         }
 
-        private bool _isGroupValueChanged = false;
+        private bool _isRefreshingGroupLists = false;
 
         /// <summary>
         /// Fills a group list with the counts 0..maxValue, so an item's index is its count, and
@@ -1082,7 +1082,7 @@ namespace CylaTo.UI
         /// <summary>
         /// The channels of the model that groups 1 to 9 leave over: the count of group 10.
         /// </summary>
-        private int GroupCheckBoxRemainValue()
+        private int GroupComboBoxRemainValue()
         {
             return ZalreMex.Instance.MaxCH
                 - ConvertTextToInt(cbGroup1.Text) - ConvertTextToInt(cbGroup2.Text)
