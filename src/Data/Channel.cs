@@ -751,7 +751,6 @@ namespace CylaTo.Data
             Decimal steps;
             int modX = 64, divX;
             int powerBits;
-            int newfreq_step = System.Convert.ToInt32(_freqStep);
             int newStep = 0;
             int toneData = txToneIndex;
 
@@ -872,7 +871,6 @@ namespace CylaTo.Data
             int toneData;
             int idxPos = DataDefine.PLLRX + (_channelNumber - 1) * 9;
 
-            int newfreq_step = System.Convert.ToInt32(_freqStep);
             int newStep = 0;
             toneData = 0;
 
@@ -1049,14 +1047,14 @@ namespace CylaTo.Data
                 {
                     isModelWR900 = true;
                 }
-                bool isShowXtendFirstname = true;
+                bool upperCase = true;
                 if(this._baseModel == BaseModelType.TA || this._baseModel == BaseModelType.IQ)
                 {
-                    isShowXtendFirstname = false;
+                    upperCase = false;
                 }
                 // The buffer returned by ChannelAlias must hold at least 14 bytes on the IQ path
                 // and 8 bytes otherwise.
-                byte[] resultName = ChannelAlias.Complie(channelName,isShowXtendFirstname,isModelWR900);
+                byte[] resultName = ChannelAlias.Complie(channelName,upperCase,isModelWR900);
                 if (_baseModel == BaseModelType.IQ && _channelNumber <= 127)
                 {
                     Buffer.BlockCopy(resultName, 0, _zalreMex, idxPos, 9);

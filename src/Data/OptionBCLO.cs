@@ -15,7 +15,7 @@ namespace CylaTo.Data
         /// </summary>
         public int Mode
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.BCLO]); }
+            get { return _zalreMex[DataDefine.BCLO]; }
             set { _zalreMex[DataDefine.BCLO] = Convert.ToByte(value); }
         }
         /// <summary>

@@ -221,7 +221,7 @@ namespace CylaTo.Data
         {
             get 
             { 
-                return Convert.ToInt32(this._zalreMex[DataDefine.DTMFLIN]); 
+                return this._zalreMex[DataDefine.DTMFLIN]; 
             }
             set 
             {
@@ -271,7 +271,7 @@ namespace CylaTo.Data
         {
             get 
             {
-                return Convert.ToInt32(this._zalreMex[DataDefine.DTMFAUTORESET]);
+                return this._zalreMex[DataDefine.DTMFAUTORESET];
             }
             set 
             {

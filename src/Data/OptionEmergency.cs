@@ -13,13 +13,13 @@ namespace CylaTo.Data
 
         public int EmergencyChannel
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.OPTION_EMER + 4]); }
+            get { return _zalreMex[DataDefine.OPTION_EMER + 4]; }
             set { _zalreMex[DataDefine.OPTION_EMER + 4] = Convert.ToByte(value); }
         }
 
         public int EmergencyCycle
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.EMER_LOOP]); }
+            get { return _zalreMex[DataDefine.EMER_LOOP]; }
             set { _zalreMex[DataDefine.EMER_LOOP] = Convert.ToByte(value); }
         }
 
@@ -97,7 +97,7 @@ namespace CylaTo.Data
 
         public int EmergencySignalEnable
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.OPTION_EMER + 1]); }
+            get { return _zalreMex[DataDefine.OPTION_EMER + 1]; }
             set {
                 // 0xFF means disabled; any other value is the encode type, whose bits SetSelcall
                 // also writes in this byte.

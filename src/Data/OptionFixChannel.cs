@@ -11,24 +11,24 @@ namespace CylaTo.Data
         /// </summary>
         public int FixChannel1
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.FIXCHANNEL + 0]); }
+            get { return _zalreMex[DataDefine.FIXCHANNEL + 0]; }
             // Convert.ToByte throws OverflowException for values outside 0..255, leaving the byte
             // unchanged.
             set { _zalreMex[DataDefine.FIXCHANNEL + 0] = Convert.ToByte(value); }
         }
         public int FixChannel2
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.FIXCHANNEL + 1]); }
+            get { return _zalreMex[DataDefine.FIXCHANNEL + 1]; }
             set { _zalreMex[DataDefine.FIXCHANNEL + 1] = Convert.ToByte(value); }
         }
         public int FixChannel3
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.FIXCHANNEL + 2]); }
+            get { return _zalreMex[DataDefine.FIXCHANNEL + 2]; }
             set { _zalreMex[DataDefine.FIXCHANNEL + 2] = Convert.ToByte(value); }
         }
         public int FixChannel4
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.FIXCHANNEL + 3]); }
+            get { return _zalreMex[DataDefine.FIXCHANNEL + 3]; }
             set { _zalreMex[DataDefine.FIXCHANNEL + 3] = Convert.ToByte(value); }
         }
 

@@ -17,102 +17,102 @@ namespace CylaTo.Data
         }
         public int Group1MaxCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 1]); }
+            get { return _zalreMex[DataDefine.GROUP + 1]; }
             set { _zalreMex[DataDefine.GROUP + 1] = Convert.ToByte(value); }
         }
         public int Group1StartCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 11]); }
+            get { return _zalreMex[DataDefine.GROUP + 11]; }
             set { _zalreMex[DataDefine.GROUP + 11] = Convert.ToByte(value); }
         }
         public int Group2MaxCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 2]); }
+            get { return _zalreMex[DataDefine.GROUP + 2]; }
             set { _zalreMex[DataDefine.GROUP + 2] = Convert.ToByte(value); }
         }
         public int Group2StartCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 12]); }
+            get { return _zalreMex[DataDefine.GROUP + 12]; }
             set { _zalreMex[DataDefine.GROUP + 12] = Convert.ToByte(value); }
         }
         public int Group3MaxCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 3]); }
+            get { return _zalreMex[DataDefine.GROUP + 3]; }
             set { _zalreMex[DataDefine.GROUP + 3] = Convert.ToByte(value); }
         }
         public int Group3StartCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 13]); }
+            get { return _zalreMex[DataDefine.GROUP + 13]; }
             set { _zalreMex[DataDefine.GROUP + 13] = Convert.ToByte(value); }
         }
         public int Group4MaxCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 4]); }
+            get { return _zalreMex[DataDefine.GROUP + 4]; }
             set { _zalreMex[DataDefine.GROUP + 4] = Convert.ToByte(value); }
         }
         public int Group4StartCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 14]); }
+            get { return _zalreMex[DataDefine.GROUP + 14]; }
             set { _zalreMex[DataDefine.GROUP + 14] = Convert.ToByte(value); }
         }
         public int Group5MaxCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 5]); }
+            get { return _zalreMex[DataDefine.GROUP + 5]; }
             set { _zalreMex[DataDefine.GROUP + 5] = Convert.ToByte(value); }
         }
         public int Group5StartCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 15]); }
+            get { return _zalreMex[DataDefine.GROUP + 15]; }
             set { _zalreMex[DataDefine.GROUP + 15] = Convert.ToByte(value); }
         }
         public int Group6MaxCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 6]); }
+            get { return _zalreMex[DataDefine.GROUP + 6]; }
             set { _zalreMex[DataDefine.GROUP + 6] = Convert.ToByte(value); }
         }
         public int Group6StartCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 16]); }
+            get { return _zalreMex[DataDefine.GROUP + 16]; }
             set { _zalreMex[DataDefine.GROUP + 16] = Convert.ToByte(value); }
         }
         public int Group7MaxCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 7]); }
+            get { return _zalreMex[DataDefine.GROUP + 7]; }
             set { _zalreMex[DataDefine.GROUP + 7] = Convert.ToByte(value); }
         }
         public int Group7StartCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 17]); }
+            get { return _zalreMex[DataDefine.GROUP + 17]; }
             set { _zalreMex[DataDefine.GROUP + 17] = Convert.ToByte(value); }
         }
         public int Group8MaxCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 8]); }
+            get { return _zalreMex[DataDefine.GROUP + 8]; }
             set { _zalreMex[DataDefine.GROUP + 8] = Convert.ToByte(value); }
         }
         public int Group8StartCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 18]); }
+            get { return _zalreMex[DataDefine.GROUP + 18]; }
             set { _zalreMex[DataDefine.GROUP + 18] = Convert.ToByte(value); }
         }
         public int Group9MaxCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 9]); }
+            get { return _zalreMex[DataDefine.GROUP + 9]; }
             set { _zalreMex[DataDefine.GROUP + 9] = Convert.ToByte(value); }
         }
         public int Group9StartCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 19]); }
+            get { return _zalreMex[DataDefine.GROUP + 19]; }
             set { _zalreMex[DataDefine.GROUP + 19] = Convert.ToByte(value); }
         }
         public int Group10MaxCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 10]); }
+            get { return _zalreMex[DataDefine.GROUP + 10]; }
             set { _zalreMex[DataDefine.GROUP + 10] = Convert.ToByte(value); }
         }
         public int Group10StartCH
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.GROUP + 20]); }
+            get { return _zalreMex[DataDefine.GROUP + 20]; }
             set { _zalreMex[DataDefine.GROUP + 20] = Convert.ToByte(value); }
         }
 

@@ -14,47 +14,47 @@ namespace CylaTo.Data
 
         public int Key1
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.HOTKEYS + 0]); }
+            get { return _zalreMex[DataDefine.HOTKEYS + 0]; }
             set { _zalreMex[DataDefine.HOTKEYS + 0] = Convert.ToByte(value); }
         }
         public int Key2
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.HOTKEYS + 1]); }
+            get { return _zalreMex[DataDefine.HOTKEYS + 1]; }
             set { _zalreMex[DataDefine.HOTKEYS + 1] = Convert.ToByte(value); }
         }
         public int Key3
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.HOTKEYS + 2]); }
+            get { return _zalreMex[DataDefine.HOTKEYS + 2]; }
             set { _zalreMex[DataDefine.HOTKEYS + 2] = Convert.ToByte(value); }
         }
         public int Key4
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.HOTKEYS + 3]); }
+            get { return _zalreMex[DataDefine.HOTKEYS + 3]; }
             set { _zalreMex[DataDefine.HOTKEYS + 3] = Convert.ToByte(value); }
         }
         public int Key5
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.HOTKEYS + 4]); }
+            get { return _zalreMex[DataDefine.HOTKEYS + 4]; }
             set { _zalreMex[DataDefine.HOTKEYS + 4] = Convert.ToByte(value); }
         }
         public int Key6
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.HOTKEYS + 5]); }
+            get { return _zalreMex[DataDefine.HOTKEYS + 5]; }
             set { _zalreMex[DataDefine.HOTKEYS + 5] = Convert.ToByte(value); }
         }
         public int Key7
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.HOTKEYS + 6]); }
+            get { return _zalreMex[DataDefine.HOTKEYS + 6]; }
             set { _zalreMex[DataDefine.HOTKEYS + 6] = Convert.ToByte(value); }
         }
         public int Key8
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.HOTKEYS + 7]); }
+            get { return _zalreMex[DataDefine.HOTKEYS + 7]; }
             set { _zalreMex[DataDefine.HOTKEYS + 7] = Convert.ToByte(value); }
         }
         public int Key9
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.HOTKEYS + 8]); }
+            get { return _zalreMex[DataDefine.HOTKEYS + 8]; }
             set { _zalreMex[DataDefine.HOTKEYS + 8] = Convert.ToByte(value); }
         }
 

@@ -32,7 +32,7 @@ namespace CylaTo.Data
         {
             // The 2..255 range is not enforced here. Convert.ToByte throws only outside 0..255.
             set { this._zalreMex[DataDefine.LONEWORKER_RES_TIME] = Convert.ToByte(value); }
-            get { return Convert.ToInt32(this._zalreMex[DataDefine.LONEWORKER_RES_TIME]); }
+            get { return this._zalreMex[DataDefine.LONEWORKER_RES_TIME]; }
         }  
         /// <summary>
         /// 로운워커 잔여시간(2~255)
@@ -40,7 +40,7 @@ namespace CylaTo.Data
         public int RemainderTime
         {
             set { this._zalreMex[DataDefine.LONEWORKER_REM_TIME] = Convert.ToByte(value); }
-            get { return Convert.ToInt32(this._zalreMex[DataDefine.LONEWORKER_REM_TIME]); }
+            get { return this._zalreMex[DataDefine.LONEWORKER_REM_TIME]; }
         }
         /// <summary>
         /// 로운워커 잔여시간 경고음

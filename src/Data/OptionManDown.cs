@@ -25,12 +25,12 @@ namespace CylaTo.Data
         /// </summary>
         public int ManDownSensing
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.MANDOWN + 1]); }
+            get { return _zalreMex[DataDefine.MANDOWN + 1]; }
             set { _zalreMex[DataDefine.MANDOWN + 1] = Convert.ToByte(value); }
         }
         public int ManDownWaittime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.MANDOWN + 2]); }
+            get { return _zalreMex[DataDefine.MANDOWN + 2]; }
             set { _zalreMex[DataDefine.MANDOWN + 2] = Convert.ToByte(value); }
         }
         /// <summary>
@@ -38,7 +38,7 @@ namespace CylaTo.Data
         /// </summary>
         public int ManDownDelayTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.MANDOWN + 3]); }
+            get { return _zalreMex[DataDefine.MANDOWN + 3]; }
             set { _zalreMex[DataDefine.MANDOWN + 3] = Convert.ToByte(value); }
         }
 

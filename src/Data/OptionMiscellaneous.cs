@@ -229,7 +229,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(this._zalreMex[DataDefine.LCDCONTRAST]);
+                return this._zalreMex[DataDefine.LCDCONTRAST];
             }
             set
             {
@@ -241,7 +241,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(this._zalreMex[DataDefine.MISTIME]);
+                return this._zalreMex[DataDefine.MISTIME];
             }
             set
             {
@@ -265,7 +265,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(this._zalreMex[DataDefine.CH]);
+                return this._zalreMex[DataDefine.CH];
             }
             set
             {
@@ -361,7 +361,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(this._zalreMex[DataDefine.LANG]);
+                return this._zalreMex[DataDefine.LANG];
             }
             set
             {

@@ -19,24 +19,24 @@ namespace CylaTo.Data
         }
         public int PowerSaveActiveTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.PSCACT]); }
+            get { return _zalreMex[DataDefine.PSCACT]; }
             // Convert.ToByte throws OverflowException outside 0-255, and the other period setters
             // do the same.
             set { _zalreMex[DataDefine.PSCACT] = Convert.ToByte(value); }
         }
         public int PowerOnPeriod
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.PSCON]); }
+            get { return _zalreMex[DataDefine.PSCON]; }
             set { _zalreMex[DataDefine.PSCON] = Convert.ToByte(value); }
         }
         public int PowerOffPeriod
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.PSCOFF]); }
+            get { return _zalreMex[DataDefine.PSCOFF]; }
             set { _zalreMex[DataDefine.PSCOFF] = Convert.ToByte(value); }
         }
         public int HighPowerOffPeriod
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.PSCHIOFF]); }
+            get { return _zalreMex[DataDefine.PSCHIOFF]; }
             set { _zalreMex[DataDefine.PSCHIOFF] = Convert.ToByte(value); }
         }
 

@@ -19,7 +19,7 @@ namespace CylaTo.Data
 
         public int PriorityScanChannel
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.PSCH]); }
+            get { return _zalreMex[DataDefine.PSCH]; }
             // Convert.ToByte throws OverflowException for values outside 0..255 rather than
             // wrapping.
             set { _zalreMex[DataDefine.PSCH] = Convert.ToByte(value); }
@@ -27,19 +27,19 @@ namespace CylaTo.Data
 
         public int PriorityChannelTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.PSCHTM]); }
+            get { return _zalreMex[DataDefine.PSCHTM]; }
             set { _zalreMex[DataDefine.PSCHTM] = Convert.ToByte(value); }
         }
 
         public int NormalChannelTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.PSCHST]); }
+            get { return _zalreMex[DataDefine.PSCHST]; }
             set { _zalreMex[DataDefine.PSCHST] = Convert.ToByte(value); }
         }
 
         public int PriorityScanChannelSampling
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.PSCHSM]); }
+            get { return _zalreMex[DataDefine.PSCHSM]; }
             set { _zalreMex[DataDefine.PSCHSM] = Convert.ToByte(value); }
         }
         

@@ -59,7 +59,7 @@ namespace CylaTo.Data
         /// </summary>
         public int ScanType
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SCAN + 1]); }
+            get { return _zalreMex[DataDefine.SCAN + 1]; }
             set { _zalreMex[DataDefine.SCAN + 1] = Convert.ToByte(value); }
         }
         /// <summary>
@@ -67,12 +67,12 @@ namespace CylaTo.Data
         /// </summary>
         public int FScanSpeed
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SCAN + 2]); }
+            get { return _zalreMex[DataDefine.SCAN + 2]; }
             set { _zalreMex[DataDefine.SCAN + 2] = Convert.ToByte(value); }
         }
         public int TScanSpeed
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SCAN + 3]); }
+            get { return _zalreMex[DataDefine.SCAN + 3]; }
             set { _zalreMex[DataDefine.SCAN + 3] = Convert.ToByte(value); }
         }
         /// <summary>
@@ -80,17 +80,17 @@ namespace CylaTo.Data
         /// </summary>
         public int FScanResumeTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SCAN + 4]); }
+            get { return _zalreMex[DataDefine.SCAN + 4]; }
             set { _zalreMex[DataDefine.SCAN + 4] = Convert.ToByte(value); }
         }
         public int TScanResumeTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SCAN + 5]); }
+            get { return _zalreMex[DataDefine.SCAN + 5]; }
             set { _zalreMex[DataDefine.SCAN + 5] = Convert.ToByte(value); }
         }
         public int VotingLevel
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SCAN + 6]); }
+            get { return _zalreMex[DataDefine.SCAN + 6]; }
             set { _zalreMex[DataDefine.SCAN + 6] = Convert.ToByte(value); }
         }
         /// <summary>
@@ -98,7 +98,7 @@ namespace CylaTo.Data
         /// </summary>
         public int AutoScanChannel
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.SCAN + 7]); }
+            get { return _zalreMex[DataDefine.SCAN + 7]; }
             set { _zalreMex[DataDefine.SCAN + 7] = Convert.ToByte(value); }
         }
 

@@ -152,7 +152,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.TONE1_LENGTH]);
+                return _zalreMex[DataDefine.TONE1_LENGTH];
             }
             set
             {
@@ -169,7 +169,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.TONE2_LENGTH]);
+                return _zalreMex[DataDefine.TONE2_LENGTH];
             }
             set
             {

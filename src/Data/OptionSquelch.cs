@@ -40,7 +40,7 @@ namespace CylaTo.Data
         {
             get
             {
-                return Convert.ToInt32(_zalreMex[DataDefine.SQ_LEVEL]);
+                return _zalreMex[DataDefine.SQ_LEVEL];
             }
             set
             {

@@ -62,7 +62,7 @@ namespace CylaTo.Data
         {
             // Convert.ToByte throws OverflowException for values outside 0..255.
             set { this._zalreMex[DataDefine.ANI_SEND_CHANNEL] = Convert.ToByte(value); }
-            get { return Convert.ToInt32(this._zalreMex[DataDefine.ANI_SEND_CHANNEL]); }
+            get { return this._zalreMex[DataDefine.ANI_SEND_CHANNEL]; }
         }
         /// <summary>
         /// Start ANI Type

@@ -17,12 +17,12 @@ namespace CylaTo.Data
         }
         public int TxLimitTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.TOT + 1]); }
+            get { return _zalreMex[DataDefine.TOT + 1]; }
             set { _zalreMex[DataDefine.TOT + 1] = Convert.ToByte(value); }
         }
         public int PenaltyTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.TOT + 2]); }
+            get { return _zalreMex[DataDefine.TOT + 2]; }
             set { _zalreMex[DataDefine.TOT + 2] = Convert.ToByte(value); }
         }
 

@@ -23,13 +23,13 @@ namespace CylaTo.Data
         }
         public int Sensitivity
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.VOXLV]); }
+            get { return _zalreMex[DataDefine.VOXLV]; }
             // Convert.ToByte throws OverflowException outside 0..255 instead of wrapping.
             set { _zalreMex[DataDefine.VOXLV] = Convert.ToByte(value); }
         }
         public int HoldTime
         {
-            get { return Convert.ToInt32(_zalreMex[DataDefine.VOXHD]); }
+            get { return _zalreMex[DataDefine.VOXHD]; }
             set { _zalreMex[DataDefine.VOXHD] = Convert.ToByte(value); }
         }
         public bool AutoVoxEnabled
